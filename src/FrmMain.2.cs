@@ -6,7 +6,6 @@ using NPOI.HSSF.UserModel;
 using CanConfigSoftware.SunnyUI;
 using System.Resources;
 using CanConfigSoftware.SunnyUI.HelperMethod;
-using CanConfigSoftware.SunnyUI.SunnyUserControl;
 using System.Security.Cryptography;
 using System.Text;
 using System.IO;

@@ -509,10 +509,9 @@ namespace CanConfigSoftware.SunnyUI
                                 }
                                 if (DelegateMethod.recFilterDisplayList != null && DelegateMethod.recFilterDisplayList.Count > 0)
                                 {
-                                    // Adds the two 16-bit halves of the ID. For ID bytes 00 00 01
-                                    // 23 this gives 0 + 291 = 291. For 01 02 00 00 it gives 258 +
-                                    // 0 = 258.
-                                    int intFrameID = tempRecFrameData[4] * 256 + tempRecFrameData[5] + (tempRecFrameData[6] * 256 + tempRecFrameData[7]);
+                                    // The four ID bytes read as one number, as the grid shows
+                                    // them: 00 00 01 23 gives 0x123, 18 FF 00 01 gives 0x18FF0001.
+                                    int intFrameID = tempRecFrameData[4] << 24 | tempRecFrameData[5] << 16 | tempRecFrameData[6] << 8 | tempRecFrameData[7];
 
                                     // The frame is shown if any list matches. The first list needs
                                     // an ID in range and the same frame type. The second needs an

@@ -19,11 +19,6 @@ namespace CanConfigSoftware.SunnyUI
 {
     public partial class FrmMain : UIForm
     {
-        /// <summary>
-        /// This is static and shared by every FrmMain. It must be assigned before any send, stop or
-        /// record button is used.
-        /// </summary>
-        public static SerialPortMethod spd = null;
         #region 自定义函数
         /// 当透明传输复选框选择状态改变时发生
         private void uiTMckHEX_CheckedChanged(object sender, EventArgs e)
@@ -308,6 +303,7 @@ namespace CanConfigSoftware.SunnyUI
             {
                 // The list is cleared at start so an export holds only this session's records.
                 this.tMSRRecordsList.Clear();
+                this.pMSRRecordsList.Clear();
                 this.isStartRecords = true;
                 uiBtnStartRecords.Text = Languages.GetGlobalText("停止记录");
             }

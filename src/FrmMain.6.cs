@@ -8,8 +8,6 @@ namespace CanConfigSoftware.SunnyUI
 {
     public partial class FrmMain : UIForm
     {
-        public static SerialPortMethod spd;
-
         /// <summary>
         /// 加载发送接收记录
         /// </summary>

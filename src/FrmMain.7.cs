@@ -1,5 +1,4 @@
 using CanConfigSoftware.SunnyUI.HelperMethod;
-using Sunny.UI.Win32;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Timers;

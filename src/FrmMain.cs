@@ -1,4 +1,3 @@
-using CanConfigSoftware.SunnyUI.DataProcess;
 using CanConfigSoftware.SunnyUI.HelperMethod;
 using Microsoft.Win32;
 using Sunny.UI;

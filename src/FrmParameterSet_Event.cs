@@ -1,6 +1,6 @@
 using CanConfigSoftware.SunnyUI.HelperMethod;
 using NPOI.HPSF;
-using SunnyUI;
+using Sunny.UI;
 using System;
 using System.Diagnostics;
 using System.IO;
