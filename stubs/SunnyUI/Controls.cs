@@ -1,4 +1,5 @@
 // Stand-in for the SunnyUI control library, written from this project's callers.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -26,6 +27,14 @@ namespace Sunny.UI
         public int Radius { get; set; }
         public UICornerRadiusSides RadiusSides { get; set; }
         public ContentAlignment TextAlignment { get; set; }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.VerticalCenter);
+        }
     }
 
     public class UICheckBoxGroup : GroupBox
