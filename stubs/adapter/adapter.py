@@ -197,6 +197,11 @@ def main():
                     time.sleep(0.01)
                 # Held open so that the program closing its port does not end socat.
                 slave, pts = os.open(a.link, os.O_RDWR | os.O_NOCTTY), os.readlink(a.link)
+                # socat looks for the slave only once a second: a probe byte through it tells when
+                # it is passing data, and only then is the adapter ready.
+                os.write(slave, b'?')
+                if select.select([sock.stdout], [], [], 3)[0]:
+                    os.read(sock.stdout.fileno(), 16)
                 if dev is None:
                     dev = Adapter(a, None)
                     log('adapter on %s -> %s (channels %d%s)' % (a.link, pts, a.channels, ', boot loader' if a.boot else ''))

@@ -1,0 +1,179 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CanConfigSoftware.SunnyUI;
+using CanConfigSoftware.SunnyUI.HelperMethod;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CanConfigSoftware.Tests
+{
+    /// <summary>
+    /// The adapter stand-in (stubs/adapter/adapter.py) on a pseudo-terminal linked at Port.
+    /// </summary>
+    public sealed class Adapter : IDisposable
+    {
+        public const string Port = "/dev/ttyUSB9";
+        public static readonly string Root = FindRoot();
+        readonly Process process;
+
+        public Adapter(string options = "")
+        {
+            process = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/adapter/adapter.py --link {Port} {options}")
+            { UseShellExecute = false, RedirectStandardError = true });
+            var ready = false;
+            process.ErrorDataReceived += (s, e) => { ready |= e.Data?.Contains("adapter on") == true; };
+            process.BeginErrorReadLine();
+            Ui.Pump(() => ready, 5000);
+        }
+
+        static string FindRoot()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "CanConfigSoftware.slnx")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            process.WaitForExit(5000);
+            Ui.Pump(() => !File.Exists(Port), 3000);
+        }
+    }
+
+    /// <summary>
+    /// Drives the forms as a user would: their private handlers and controls by reflection, with
+    /// the message loop pumped while the serial thread works.
+    /// </summary>
+    public static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, All).GetValue(form);
+
+        public static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, All).Invoke(form, args);
+
+        /// <summary>Clicks a control's handler as its Click event would.</summary>
+        public static void Click(object form, string control, string handler = null) =>
+            Call(form, handler ?? control + "_Click", Get<object>(form, control), EventArgs.Empty);
+
+        public static bool Pump(Func<bool> until, int ms = 3000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!until())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public static void Wait(int ms) => Pump(() => false, ms);
+
+        /// <summary>Runs act on the first open T once it shows, e.g. a modal dialog about to open.</summary>
+        public static void OnForm<T>(Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next ShowAskDialog with OK or Cancel.</summary>
+        public static void Answer(bool ok) => OnForm<Form>(f => f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel);
+
+        /// <summary>Fills the next file dialog with path and confirms it.</summary>
+        public static void ChooseFile(string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("FileDialog"));
+                if (form == null) return;
+                timer.Dispose();
+                var dialog = form.GetType().GetField("owner", All)?.GetValue(form) ?? FindDialog(form);
+                Controls(form).OfType<ComboBox>().First(c => c.Name.Contains("fileName") || c.Parent == form).Text = path;
+                Controls(form).OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Parent == form && b.TabIndex < 10 && (b.Text.Contains("Save") || b.Text.Contains("Open") || b.Text.Contains("保存") || b.Text.Contains("打开"))).PerformClick();
+            };
+            timer.Start();
+        }
+
+        static object FindDialog(Form form) => null;
+
+        public static System.Collections.Generic.IEnumerable<Control> Controls(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (var d in Controls(c)) yield return d;
+            }
+        }
+    }
+
+    /// <summary>
+    /// FrmMain as Program.Main creates it, its saved files in a fresh working folder, and the
+    /// adapter stand-in; Connect goes through the 连接设备 dialog.
+    /// </summary>
+    public abstract class MainFixture : IDisposable
+    {
+        protected readonly Adapter adapter;
+        protected readonly FrmMain main;
+        readonly string oldDir = Environment.CurrentDirectory;
+
+        protected MainFixture(string adapterOptions = "", int language = 0)
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "cantest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            File.WriteAllText(@"C:\Users\newCANConfigSoft\Language.txt", language.ToString());
+            adapter = new Adapter(adapterOptions);
+            DelegateMethod.recFilterDisplayList.Clear();
+            DelegateMethod.SendFrameNum = DelegateMethod.RecFrameNum = 0;
+            main = new FrmMain();
+            main.Show();
+            Ui.Pump(() => main.Visible);
+        }
+
+        /// <summary>连接设备: picks the stand-in's port in the dialog and opens it in mode (0 收发模式, 1 配置模式).</summary>
+        protected void Connect(int mode = 0)
+        {
+            Ui.OnForm<FrmSerialPortSet>(f =>
+            {
+                var port = Ui.Get<ComboBox>(f, "uiCbPort");
+                port.SelectedIndex = port.Items.IndexOf(Adapter.Port);
+                Ui.Get<ComboBox>(f, "uiCbMode").SelectedIndex = mode;
+                Ui.Get<Button>(f, "uiBtnOpen").PerformClick();
+            });
+            Ui.Click(main, "uibtnSearch");
+        }
+
+        protected T Ctl<T>(string name) => Ui.Get<T>(main, name);
+
+        public virtual void Dispose()
+        {
+            FrmMain.spd.isManual = true;
+            FrmMain.spd.StopDataRecThread();
+            FrmMain.spd.CloseSerialPort();
+            main.Close();
+            main.Dispose();
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            adapter.Dispose();
+            Environment.CurrentDirectory = oldDir;
+        }
+    }
+}
