@@ -18,7 +18,7 @@ namespace CanConfigSoftware.Tests
     /// </summary>
     public sealed class Adapter : IDisposable
     {
-        public const string Port = "/dev/ttyUSB9";
+        public static readonly string Port = Environment.GetEnvironmentVariable("CANTEST_PORT") ?? "/dev/ttyUSB9";
         public static readonly string Root = FindRoot();
         readonly Process process;
 
