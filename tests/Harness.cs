@@ -81,12 +81,12 @@ namespace CanConfigSoftware.Tests
         public static void Wait(int ms) => Pump(() => false, ms);
 
         /// <summary>Runs act on the first open T once it shows, e.g. a modal dialog about to open.</summary>
-        public static void OnForm<T>(Action<T> act) where T : Form
+        public static void OnForm<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null) return;
                 timer.Dispose();
                 act(form);
@@ -95,7 +95,7 @@ namespace CanConfigSoftware.Tests
         }
 
         /// <summary>Answers the next ShowAskDialog with OK or Cancel.</summary>
-        public static void Answer(bool ok) => OnForm<Form>(f => f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel);
+        public static void Answer(bool ok) => OnForm<Form>(f => f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel, f => f.GetType() == typeof(Form));
 
         /// <summary>Fills the next file dialog with path and confirms it.</summary>
         public static void ChooseFile(string path)
@@ -103,17 +103,16 @@ namespace CanConfigSoftware.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("FileDialog"));
-                if (form == null) return;
+                // Mono shows a FileDialog in a CommonDialog.DialogForm whose field owner is the dialog.
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                var dialog = form?.GetType().GetField("owner", All).GetValue(form) as FileDialog;
+                if (dialog == null) return;
                 timer.Dispose();
-                var dialog = form.GetType().GetField("owner", All)?.GetValue(form) ?? FindDialog(form);
-                Controls(form).OfType<ComboBox>().First(c => c.Name.Contains("fileName") || c.Parent == form).Text = path;
-                Controls(form).OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Parent == form && b.TabIndex < 10 && (b.Text.Contains("Save") || b.Text.Contains("Open") || b.Text.Contains("保存") || b.Text.Contains("打开"))).PerformClick();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(dialog)).PerformClick();
             };
             timer.Start();
         }
-
-        static object FindDialog(Form form) => null;
 
         public static System.Collections.Generic.IEnumerable<Control> Controls(Control root)
         {
