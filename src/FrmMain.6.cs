@@ -184,6 +184,8 @@ namespace CanConfigSoftware.SunnyUI
                 // FileMode.Create replaces any earlier file, so only the latest presets are kept.
                 System.IO.FileStream fs = new System.IO.FileStream(DATA_PATH, System.IO.FileMode.Create);
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(fs);
+                // The reader splits on "\r\n" only, so every line ends so, also under Mono (which writes "\n").
+                sw.NewLine = "\r\n";
                 if (System.IO.File.Exists(DATA_PATH))
                 {
                     // Layout: the HEX flag on the first line, then 20 lines of "checked,text",
@@ -219,6 +221,7 @@ namespace CanConfigSoftware.SunnyUI
 
                 System.IO.FileStream fs = new System.IO.FileStream(DATA_PATH, System.IO.FileMode.Create);
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(fs);
+                sw.NewLine = "\r\n";
                 if (System.IO.File.Exists(DATA_PATH))
                 {
                     sw.WriteLine(uiPMckHEX.Checked.ToString());
