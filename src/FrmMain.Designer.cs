@@ -3254,7 +3254,6 @@ namespace CanConfigSoftware.SunnyUI
             this.uiPVer.Location = new System.Drawing.Point(800, 0);
             this.uiPVer.Name = "uiPVer";
             this.uiPVer.Size = new System.Drawing.Size(400, 32);
-            this.uiPVer.Text = "版本号：";
             this.uiPVer.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // uilblTips
