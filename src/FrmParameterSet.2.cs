@@ -51,47 +51,22 @@ namespace CanConfigSoftware.SunnyUI
             uiLabel37.Text = Languages.GetGlobalText("通道");
 
             #region Filter控件
-            // ValueMember is "Value", so cells of this column hold the strings "0" or "1", not the
-            // displayed text. One list instance feeds both grids.
-            List<KeyValuePair<string, string>> IDTypeComoList = new List<KeyValuePair<string, string>>
-            {
-                new KeyValuePair<string, string>(Languages.GetGlobalText("屏蔽位模式"), "0"),
-                new KeyValuePair<string, string>(Languages.GetGlobalText("列表模式"), "1")
-            };
-            DataGridViewComboBoxColumn filter1ID1 = uiDgvFilter1.Columns[2] as DataGridViewComboBoxColumn;
-            filter1ID1.DataSource = IDTypeComoList;
-            filter1ID1.DataPropertyName = uiDgvFilter1.Columns[2].Name;
-            filter1ID1.DisplayMember = "Key";
-            filter1ID1.ValueMember = "Value";
-
-            DataGridViewComboBoxColumn filter2ID1 = uiDgvFilter2.Columns[2] as DataGridViewComboBoxColumn;
-            filter2ID1.DataSource = IDTypeComoList;
-            filter2ID1.DataPropertyName = uiDgvFilter1.Columns[2].Name;
-            filter2ID1.DisplayMember = "Key";
-            filter2ID1.ValueMember = "Value";
-
+            // Cells of these columns hold the item texts, since Mono's combo-box cell neither shows
+            // a ValueMember's text nor keeps the value when edited. FilterText and FilterCode turn
+            // a device code (the item's index) into the text and back. Both grids share the lists.
+            string[] IDTypeComoList = { Languages.GetGlobalText("屏蔽位模式"), Languages.GetGlobalText("列表模式") };
+            (uiDgvFilter1.Columns[2] as DataGridViewComboBoxColumn).Items.AddRange(IDTypeComoList);
+            (uiDgvFilter2.Columns[2] as DataGridViewComboBoxColumn).Items.AddRange(IDTypeComoList);
 
             // Values 0–4 follow the item order of uiCbFrameType. Keep both lists in the same
             // order.
-            List<KeyValuePair<string, string>> IDFrameComoList =new List<KeyValuePair<string, string>>
+            string[] IDFrameComoList =
             {
-                new KeyValuePair<string, string>( Languages.GetGlobalText("标准数据帧"), "0"),
-                new KeyValuePair<string, string>( Languages.GetGlobalText("标准远程帧"),"1"),
-                new KeyValuePair<string, string>( Languages.GetGlobalText("扩展数据帧"),"2"),
-                new KeyValuePair<string, string>( Languages.GetGlobalText("扩展远程帧"), "3"),
-                new KeyValuePair<string, string>( Languages.GetGlobalText("所有帧"),"4")
+                Languages.GetGlobalText("标准数据帧"), Languages.GetGlobalText("标准远程帧"), Languages.GetGlobalText("扩展数据帧"),
+                Languages.GetGlobalText("扩展远程帧"), Languages.GetGlobalText("所有帧")
             };
-            DataGridViewComboBoxColumn filter1ID3 = uiDgvFilter1.Columns[3] as DataGridViewComboBoxColumn;
-            filter1ID3.DataSource = IDFrameComoList;
-            filter1ID3.DataPropertyName = uiDgvFilter2.Columns[3].Name;
-            filter1ID3.DisplayMember = "Key";
-            filter1ID3.ValueMember = "Value";
-
-            DataGridViewComboBoxColumn filter2ID3 = uiDgvFilter2.Columns[3] as DataGridViewComboBoxColumn;
-            filter2ID3.DataSource = IDFrameComoList;
-            filter2ID3.DataPropertyName = uiDgvFilter2.Columns[3].Name;
-            filter2ID3.DisplayMember = "Key";
-            filter2ID3.ValueMember = "Value";
+            (uiDgvFilter1.Columns[3] as DataGridViewComboBoxColumn).Items.AddRange(IDFrameComoList);
+            (uiDgvFilter2.Columns[3] as DataGridViewComboBoxColumn).Items.AddRange(IDFrameComoList);
             #endregion
 
             if (uiCbPMBaudRate.Items.Count > 0)
@@ -239,6 +214,22 @@ namespace CanConfigSoftware.SunnyUI
                 uilblonLine.ForeColor = Color.Red;
             }
 
+        }
+
+        /// <summary>
+        /// 滤波器表下拉列：设备代码（项的序号）转为该列的显示文字
+        /// </summary>
+        private object FilterText(DataGridView dgv, int column, string code)
+        {
+            return (dgv.Columns[column] as DataGridViewComboBoxColumn).Items[Convert.ToInt32(code)];
+        }
+
+        /// <summary>
+        /// 滤波器表下拉列：单元格的显示文字转为设备代码
+        /// </summary>
+        private string FilterCode(DataGridViewCell cell)
+        {
+            return (cell.OwningColumn as DataGridViewComboBoxColumn).Items.IndexOf(cell.Value).ToString();
         }
 
         #endregion

@@ -124,8 +124,8 @@ namespace CanConfigSoftware.SunnyUI
                 int nIndex = uiDgvFilter1.Rows.Add();
                 uiDgvFilter1.Rows[nIndex].Cells[0].Value = (nIndex + 1).ToString().PadLeft(2, '0');
                 uiDgvFilter1.Rows[nIndex].Cells[1].Value = true;
-                uiDgvFilter1.Rows[nIndex].Cells[2].Value = "0";
-                uiDgvFilter1.Rows[nIndex].Cells[3].Value = "0";
+                uiDgvFilter1.Rows[nIndex].Cells[2].Value = FilterText(uiDgvFilter1, 2, "0");
+                uiDgvFilter1.Rows[nIndex].Cells[3].Value = FilterText(uiDgvFilter1, 3, "0");
                 uiDgvFilter1.Rows[nIndex].Cells[4].Value = "00 00 00 00";
                 uiDgvFilter1.Rows[nIndex].Cells[5].Value = "00 00 00 00";
             }
@@ -143,8 +143,8 @@ namespace CanConfigSoftware.SunnyUI
                 uiDgvFilter1.Rows[nNewRow].Cells[0].Value = (nNo + 1).ToString().PadLeft(2, '0');
                 // Added rows exist only in the grid. No command is sent to the device here.
                 uiDgvFilter1.Rows[nNewRow].Cells[1].Value = true;
-                uiDgvFilter1.Rows[nNewRow].Cells[2].Value = "0";
-                uiDgvFilter1.Rows[nNewRow].Cells[3].Value = "0";
+                uiDgvFilter1.Rows[nNewRow].Cells[2].Value = FilterText(uiDgvFilter1, 2, "0");
+                uiDgvFilter1.Rows[nNewRow].Cells[3].Value = FilterText(uiDgvFilter1, 3, "0");
                 uiDgvFilter1.Rows[nNewRow].Cells[4].Value = "00 00 00 00";
                 uiDgvFilter1.Rows[nNewRow].Cells[5].Value = "00 00 00 00";
             }
@@ -261,8 +261,8 @@ namespace CanConfigSoftware.SunnyUI
                     int nNewRow = uiDgvFilter1.Rows.Add();
                     uiDgvFilter1.Rows[nNewRow].Cells[0].Value = (i + 1).ToString().PadLeft(2, '0');
                     uiDgvFilter1.Rows[nNewRow].Cells[1].Value = true;
-                    uiDgvFilter1.Rows[nNewRow].Cells[2].Value = sBuffer[1];
-                    uiDgvFilter1.Rows[nNewRow].Cells[3].Value = sBuffer[2];
+                    uiDgvFilter1.Rows[nNewRow].Cells[2].Value = FilterText(uiDgvFilter1, 2, sBuffer[1]);
+                    uiDgvFilter1.Rows[nNewRow].Cells[3].Value = FilterText(uiDgvFilter1, 3, sBuffer[2]);
                     uiDgvFilter1.Rows[nNewRow].Cells[4].Value = DecStringTo4HexString(sBuffer[3]);
                     uiDgvFilter1.Rows[nNewRow].Cells[5].Value = DecStringTo4HexString(sBuffer[4]);
                 }
@@ -299,8 +299,8 @@ namespace CanConfigSoftware.SunnyUI
                 int nIndex = uiDgvFilter2.Rows.Add();
                 uiDgvFilter2.Rows[nIndex].Cells[0].Value = (nIndex + 1).ToString().PadLeft(2, '0');
                 uiDgvFilter2.Rows[nIndex].Cells[1].Value = true;
-                uiDgvFilter2.Rows[nIndex].Cells[2].Value = "0";
-                uiDgvFilter2.Rows[nIndex].Cells[3].Value = "0";
+                uiDgvFilter2.Rows[nIndex].Cells[2].Value = FilterText(uiDgvFilter2, 2, "0");
+                uiDgvFilter2.Rows[nIndex].Cells[3].Value = FilterText(uiDgvFilter2, 3, "0");
                 uiDgvFilter2.Rows[nIndex].Cells[4].Value = "00 00 00 00";
                 uiDgvFilter2.Rows[nIndex].Cells[5].Value = "00 00 00 00";
             }
@@ -315,8 +315,8 @@ namespace CanConfigSoftware.SunnyUI
                 int nNewRow = uiDgvFilter2.Rows.Add();
                 uiDgvFilter2.Rows[nNewRow].Cells[0].Value = (nNo + 1).ToString().PadLeft(2, '0');
                 uiDgvFilter2.Rows[nNewRow].Cells[1].Value = true;
-                uiDgvFilter2.Rows[nNewRow].Cells[2].Value = "0";
-                uiDgvFilter2.Rows[nNewRow].Cells[3].Value = "0";
+                uiDgvFilter2.Rows[nNewRow].Cells[2].Value = FilterText(uiDgvFilter2, 2, "0");
+                uiDgvFilter2.Rows[nNewRow].Cells[3].Value = FilterText(uiDgvFilter2, 3, "0");
                 uiDgvFilter2.Rows[nNewRow].Cells[4].Value = "00 00 00 00";
                 uiDgvFilter2.Rows[nNewRow].Cells[5].Value = "00 00 00 00";
             }

@@ -467,10 +467,10 @@ namespace CanConfigSoftware.SunnyUI
                         // filter 0 shows "01" and filter 13 shows "14".
                         this.uiDgvFilter1.Rows[index].Cells[0].Value = (i + 1).ToString().PadLeft(2, '0');
                         this.uiDgvFilter1.Rows[index].Cells[1].Value = true;
-                        // Fields 1 and 2 go into the combo-box columns unchanged, so each column's
-                        // item list must contain exactly the strings the device returns.
-                        this.uiDgvFilter1.Rows[index].Cells[2].Value = _valus[1];
-                        this.uiDgvFilter1.Rows[index].Cells[3].Value = _valus[2];
+                        // Fields 1 and 2 are codes and go into the combo-box columns as the item
+                        // texts they number (see FilterText).
+                        this.uiDgvFilter1.Rows[index].Cells[2].Value = FilterText(this.uiDgvFilter1, 2, _valus[1]);
+                        this.uiDgvFilter1.Rows[index].Cells[3].Value = FilterText(this.uiDgvFilter1, 3, _valus[2]);
                         this.uiDgvFilter1.Rows[index].Cells[4].Value = DecStringTo4HexString(_valus[3]);
                         this.uiDgvFilter1.Rows[index].Cells[5].Value = DecStringTo4HexString(_valus[4]);
                     }
@@ -521,8 +521,8 @@ namespace CanConfigSoftware.SunnyUI
                             int index = this.uiDgvFilter2.Rows.Add();
                             this.uiDgvFilter2.Rows[index].Cells[0].Value = (i + 1).ToString().PadLeft(2, '0');
                             this.uiDgvFilter2.Rows[index].Cells[1].Value = true;
-                            this.uiDgvFilter2.Rows[index].Cells[2].Value = _valus[1];
-                            this.uiDgvFilter2.Rows[index].Cells[3].Value = _valus[2];
+                            this.uiDgvFilter2.Rows[index].Cells[2].Value = FilterText(this.uiDgvFilter2, 2, _valus[1]);
+                            this.uiDgvFilter2.Rows[index].Cells[3].Value = FilterText(this.uiDgvFilter2, 3, _valus[2]);
                             this.uiDgvFilter2.Rows[index].Cells[4].Value = DecStringTo4HexString(_valus[3]);
                             this.uiDgvFilter2.Rows[index].Cells[5].Value = DecStringTo4HexString(_valus[4]);
                         }

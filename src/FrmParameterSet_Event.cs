@@ -274,8 +274,8 @@ namespace CanConfigSoftware.SunnyUI
                             // 0-based filter index. Row "1" is sent as AT+CAN_FILTER0.
                             int szNumber = Convert.ToInt32(uiDgvFilter1.Rows[i].Cells[0].Value) - 1;
                             string szEnable = Convert.ToBoolean(uiDgvFilter1.Rows[i].Cells[1].Value) ? "1" : "0";
-                            string szFrameType = uiDgvFilter1.Rows[i].Cells[2].Value.ToString();
-                            string szFrameFormat = uiDgvFilter1.Rows[i].Cells[3].Value.ToString();
+                            string szFrameType = FilterCode(uiDgvFilter1.Rows[i].Cells[2]);
+                            string szFrameFormat = FilterCode(uiDgvFilter1.Rows[i].Cells[3]);
                             string szFrameID = Convert.ToUInt32(uiDgvFilter1.Rows[i].Cells[4].Value.ToString().Replace(" ", ""), 16).ToString();
                             string szMask = Convert.ToUInt32(uiDgvFilter1.Rows[i].Cells[5].Value.ToString().Replace(" ", ""), 16).ToString();
 
@@ -321,8 +321,8 @@ namespace CanConfigSoftware.SunnyUI
                             {
                                 int szNumber = Convert.ToInt32(uiDgvFilter2.Rows[i].Cells[0].Value) - 1;
                                 string szEnable = Convert.ToBoolean(uiDgvFilter2.Rows[i].Cells[1].Value) ? "1" : "0";
-                                string szFrameType = uiDgvFilter2.Rows[i].Cells[2].Value.ToString();
-                                string szFrameFormat = uiDgvFilter2.Rows[i].Cells[3].Value.ToString();
+                                string szFrameType = FilterCode(uiDgvFilter2.Rows[i].Cells[2]);
+                                string szFrameFormat = FilterCode(uiDgvFilter2.Rows[i].Cells[3]);
                                 string szFrameID = Convert.ToUInt32(uiDgvFilter2.Rows[i].Cells[4].Value.ToString().Replace(" ", ""), 16).ToString();
                                 string szMask = Convert.ToUInt32(uiDgvFilter2.Rows[i].Cells[5].Value.ToString().Replace(" ", ""), 16).ToString();
 
@@ -564,8 +564,8 @@ namespace CanConfigSoftware.SunnyUI
                     // Enable is written as "True" or "False". Import restores it by comparing with
                     // "True" exactly.
                     content.Append(string.Format("{0},", Convert.ToBoolean(uiDgvFilter1.Rows[i].Cells[1].Value))); //使能
-                    content.Append(string.Format("{0},", uiDgvFilter1.Rows[i].Cells[2].Value));//帧类型
-                    content.Append(string.Format("{0},", uiDgvFilter1.Rows[i].Cells[3].Value));//帧格式
+                    content.Append(string.Format("{0},", FilterCode(uiDgvFilter1.Rows[i].Cells[2])));//帧类型
+                    content.Append(string.Format("{0},", FilterCode(uiDgvFilter1.Rows[i].Cells[3])));//帧格式
                     content.Append(string.Format("{0},", uiDgvFilter1.Rows[i].Cells[4].Value));//帧ID
                     content.Append(string.Format("{0},", uiDgvFilter1.Rows[i].Cells[5].Value));//掩码
                 }
@@ -580,8 +580,8 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         content.Append(string.Format("{0},", uiDgvFilter2.Rows[i].Cells[0].Value));//序号
                         content.Append(string.Format("{0},", Convert.ToBoolean(uiDgvFilter2.Rows[i].Cells[1].Value))); //使能
-                        content.Append(string.Format("{0},", uiDgvFilter2.Rows[i].Cells[2].Value));//帧类型
-                        content.Append(string.Format("{0},", uiDgvFilter2.Rows[i].Cells[3].Value));//帧格式
+                        content.Append(string.Format("{0},", FilterCode(uiDgvFilter2.Rows[i].Cells[2])));//帧类型
+                        content.Append(string.Format("{0},", FilterCode(uiDgvFilter2.Rows[i].Cells[3])));//帧格式
                         content.Append(string.Format("{0},", uiDgvFilter2.Rows[i].Cells[4].Value));//帧ID
                         content.Append(string.Format("{0},", uiDgvFilter2.Rows[i].Cells[5].Value));//掩码
                     }
@@ -705,8 +705,8 @@ namespace CanConfigSoftware.SunnyUI
                                 var index = uiDgvFilter1.Rows.Add();
                                 uiDgvFilter1.Rows[index].Cells[0].Value = paramStr[i++];//序号
                                 uiDgvFilter1.Rows[index].Cells[1].Value = paramStr[i++].Equals("True");//使能
-                                uiDgvFilter1.Rows[index].Cells[2].Value = paramStr[i++];//帧类型
-                                uiDgvFilter1.Rows[index].Cells[3].Value = paramStr[i++];//帧格式
+                                uiDgvFilter1.Rows[index].Cells[2].Value = FilterText(uiDgvFilter1, 2, paramStr[i++]);//帧类型
+                                uiDgvFilter1.Rows[index].Cells[3].Value = FilterText(uiDgvFilter1, 3, paramStr[i++]);//帧格式
                                 uiDgvFilter1.Rows[index].Cells[4].Value = paramStr[i++];//帧ID
                                 uiDgvFilter1.Rows[index].Cells[5].Value = paramStr[i++];//掩码
                             }
@@ -727,8 +727,8 @@ namespace CanConfigSoftware.SunnyUI
                                     var index = uiDgvFilter2.Rows.Add();
                                     uiDgvFilter2.Rows[index].Cells[0].Value = channel2[j++];//序号
                                     uiDgvFilter2.Rows[index].Cells[1].Value = channel2[j++].Equals("True");//使能
-                                    uiDgvFilter2.Rows[index].Cells[2].Value = channel2[j++];//帧类型
-                                    uiDgvFilter2.Rows[index].Cells[3].Value = channel2[j++];//帧格式
+                                    uiDgvFilter2.Rows[index].Cells[2].Value = FilterText(uiDgvFilter2, 2, channel2[j++]);//帧类型
+                                    uiDgvFilter2.Rows[index].Cells[3].Value = FilterText(uiDgvFilter2, 3, channel2[j++]);//帧格式
                                     uiDgvFilter2.Rows[index].Cells[4].Value = channel2[j++];//帧ID
                                     uiDgvFilter2.Rows[index].Cells[5].Value = channel2[j++];//掩码
                                 }
@@ -737,7 +737,7 @@ namespace CanConfigSoftware.SunnyUI
                         else
                         {
                             // If the tag is unknown, nothing is applied to the form.
-                            ShowErrorTip(Languages.GetGlobalText("File content error, please check file content!"), 1000, true);
+                            ShowErrorTip(Languages.GetGlobalText("文件内容错误，请检查文件内容！"), 1000, true);
                             return;
                         }
                         sr.Close();
