@@ -32,7 +32,8 @@ namespace Sunny.UI
             Rectangle area = Visible ? Bounds : Screen.PrimaryScreen.WorkingArea;
             tip.Location = new Point(area.X + (area.Width - tip.Width) / 2, area.Y + (area.Height - tip.Height) / 2);
             var timer = new Timer { Interval = delay };
-            timer.Tick += (s, e) => { timer.Dispose(); tip.Close(); };
+            // Dispose, not Close: Mono ignores Close on a form shown while a modal dialog runs.
+            timer.Tick += (s, e) => { timer.Dispose(); tip.Dispose(); };
             tip.Show();
             timer.Start();
         }
