@@ -10,13 +10,6 @@ using Xunit;
 
 namespace CanConfigSoftware.Tests
 {
-    /// <summary>The tips (ShowWarningTip etc.) open while they show.</summary>
-    static class Tip
-    {
-        public static bool Shown(string text) =>
-            Application.OpenForms.Cast<Form>().Any(f => f.Visible && Ui.Controls(f).Any(c => c.Text == text));
-    }
-
     /// <summary>J9 筛选显示, J15 语言 and J16 日志.</summary>
     public class DialogTests : MainFixture
     {

@@ -124,6 +124,13 @@ namespace CanConfigSoftware.Tests
         }
     }
 
+    /// <summary>The tips (ShowWarningTip etc.) open while they show.</summary>
+    static class Tip
+    {
+        public static bool Shown(string text) =>
+            Application.OpenForms.Cast<Form>().Any(f => f.Visible && Ui.Controls(f).Any(c => c.Text == text));
+    }
+
     /// <summary>
     /// FrmMain as Program.Main creates it, its saved files in a fresh working folder, and the
     /// adapter stand-in; Connect goes through the 连接设备 dialog.

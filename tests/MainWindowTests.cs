@@ -34,9 +34,6 @@ namespace CanConfigSoftware.Tests
         static string[] Col(DataGridView g, int col) => g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[col].Value?.ToString()).ToArray();
         static string[] Cells(DataGridView g, int row) => g.Rows[row].Cells.Cast<DataGridViewCell>().Skip(3).Select(c => c.Value?.ToString()).ToArray();
 
-        /// <summary>A tip (ShowWarningTip...) with text is open.</summary>
-        static bool Warned(string text) => Application.OpenForms.Cast<Form>().Any(f => Ui.Controls(f).Any(c => c.Text.Contains(text)));
-
         [Fact]
         public void StartRestoresRowsAndCloseSavesThem()
         {
@@ -85,7 +82,7 @@ namespace CanConfigSoftware.Tests
             var sent = DelegateMethod.SendFrameNum;
             Ctl<TextBox>("uiTMtxt01").Text = "01 G1";
             Send("uiTMbtnSend01");
-            Assert.True(Warned("数据输入错误！请检查数据"));
+            Assert.True(Tip.Shown("数据输入错误！请检查数据"));
             Ui.Wait(300);
             Assert.Equal(2, TM.Rows.Count);
             Assert.Equal(sent, DelegateMethod.SendFrameNum);
@@ -148,7 +145,7 @@ namespace CanConfigSoftware.Tests
             var sent = DelegateMethod.SendFrameNum;
             Ctl<TextBox>("uiPMtxtFrameID01").Text = "";
             Send("uiPMbtnSend01");
-            Assert.True(Warned("帧ID不能为空！"));
+            Assert.True(Tip.Shown("帧ID不能为空！"));
             Assert.Equal(sent, DelegateMethod.SendFrameNum);
             Assert.Equal(2, PM.Rows.Count);
         }
@@ -220,7 +217,7 @@ namespace CanConfigSoftware.Tests
 
             Ctl<TextBox>("uiTxtConditions").Text = "77";
             Ui.Click(main, "uiBtnSearchData");
-            Assert.True(Warned("没有找到数据：77"));
+            Assert.True(Tip.Shown("没有找到数据：77"));
             Assert.Equal(6, PM.Rows.Count);
         }
 
@@ -228,7 +225,7 @@ namespace CanConfigSoftware.Tests
         public void RecordWritesOnlyItsOwnFramesToWorkbook()
         {
             Ui.Click(main, "uiBtnStartRecords");
-            Assert.True(Warned("请先选择设备！"));
+            Assert.True(Tip.Shown("请先选择设备！"));
             Assert.Equal("记录数据", Ctl<Control>("uiBtnStartRecords").Text);
 
             Connect();

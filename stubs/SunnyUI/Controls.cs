@@ -67,13 +67,8 @@ namespace Sunny.UI
         public Font TipsFont { get; set; }
     }
 
-    public class UISymbolButton : Button
+    public class UISymbolButton : UIButton
     {
-        public UIStyle Style { get; set; }
-        public bool StyleCustomMode { get; set; }
-        public Color FillColor { get => BackColor; set => BackColor = value; }
-        public Color RectColor { get; set; }
-        public Font TipsFont { get; set; }
         public int Symbol { get; set; }
         public int SymbolSize { get; set; }
         public Point SymbolOffset { get; set; }
@@ -84,16 +79,7 @@ namespace Sunny.UI
         public Color SymbolSelectedColor { get; set; }
     }
 
-    public class UIHeaderButton : Button
-    {
-        public UIStyle Style { get; set; }
-        public bool StyleCustomMode { get; set; }
-        public Color FillColor { get => BackColor; set => BackColor = value; }
-        public Color RectColor { get; set; }
-        public int Symbol { get; set; }
-        public int SymbolSize { get; set; }
-        public Color SymbolColor { get; set; }
-    }
+    public class UIHeaderButton : UISymbolButton { }
 
     public class UICheckBox : CheckBox
     {
