@@ -2,7 +2,6 @@ using CanConfigSoftware.SunnyUI.HelperMethod;
 using Sunny.UI;
 using System;
 using System.Globalization;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace CanConfigSoftware.SunnyUI
@@ -136,18 +135,6 @@ namespace CanConfigSoftware.SunnyUI
         #endregion
 
         #region 测试过滤
-        /// <summary>
-        /// 与 FrmMain.ProcessReceiveInfo 相同的规则：无规则时全部显示
-        /// </summary>
-        public static bool IsShown(int intFrameID, string pEFrameFlag)
-        {
-            if (DelegateMethod.recFilterDisplayList == null || DelegateMethod.recFilterDisplayList.Count == 0)
-                return true;
-            return DelegateMethod.recFilterDisplayList.Any(s => s.cType == true
-                && ((s.cMinId <= intFrameID && s.cMaxId >= intFrameID && (s.cEFrame.Trim().Equals(pEFrameFlag) || s.cEFrame.Equals(Languages.GetGlobalText("所有帧"))))
-                    || (string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag))));
-        }
-
         private void uiBtnCheck_Click(object sender, EventArgs e)
         {
             string testId = uiTxtTestId.Text.Trim();
@@ -166,7 +153,7 @@ namespace CanConfigSoftware.SunnyUI
                 ShowWarningTip(Languages.GetGlobalText("请选择类型！"));
                 return;
             }
-            uilblResult.Text = IsShown(id, uiCbTestFrameType.SelectedItem.ToString()) ? Languages.GetGlobalText("通过") : Languages.GetGlobalText("不通过");
+            uilblResult.Text = FrmMain.IsFilterShown(id, uiCbTestFrameType.SelectedItem.ToString()) ? Languages.GetGlobalText("通过") : Languages.GetGlobalText("不通过");
         }
         #endregion
     }

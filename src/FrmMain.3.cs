@@ -507,27 +507,10 @@ namespace CanConfigSoftware.SunnyUI
                                 {
                                     System.Diagnostics.Debug.Print(ee.Message);
                                 }
-                                if (DelegateMethod.recFilterDisplayList != null && DelegateMethod.recFilterDisplayList.Count > 0)
-                                {
-                                    // The four ID bytes read as one number, as the grid shows
-                                    // them: 00 00 01 23 gives 0x123, 18 FF 00 01 gives 0x18FF0001.
-                                    int intFrameID = tempRecFrameData[4] << 24 | tempRecFrameData[5] << 16 | tempRecFrameData[6] << 8 | tempRecFrameData[7];
-
-                                    // The frame is shown if any list matches. The first list needs
-                                    // an ID in range and the same frame type. The second needs an
-                                    // ID in range with the localized "all frames" type. The third
-                                    // needs an empty cShowId and the same frame type. All three
-                                    // also require cType to be true.
-                                    List<RecFilterDisplay> recFltList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID &&  s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
-                                    List<RecFilterDisplay> recNameList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID && s.cEFrame.Equals(Languages.GetGlobalText("所有帧")) && s.cType == true).ToList();
-                                    List<RecFilterDisplay> recSourceList = DelegateMethod.recFilterDisplayList.Where(s => string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
-
-                                    if (recFltList.Count > 0 || recNameList.Count > 0|| recSourceList.Count>0 )
-                                    {
-                                        AddPMSendRecInfos(Languages.GetGlobalText("接收"), pEFrameFlag, pRFrameFlag, pFrameID, pDataLength, pData.Trim(), hexStrToStr(pData.Trim()));
-                                    }
-                                }
-                                else
+                                // The four ID bytes read as one number, as the grid shows
+                                // them: 00 00 01 23 gives 0x123, 18 FF 00 01 gives 0x18FF0001.
+                                int intFrameID = tempRecFrameData[4] << 24 | tempRecFrameData[5] << 16 | tempRecFrameData[6] << 8 | tempRecFrameData[7];
+                                if (IsFilterShown(intFrameID, pEFrameFlag))
                                 {
                                     AddPMSendRecInfos(Languages.GetGlobalText("接收"), pEFrameFlag, pRFrameFlag, pFrameID, pDataLength, pData.Trim(), hexStrToStr(pData.Trim()));
                                 }
@@ -546,6 +529,25 @@ namespace CanConfigSoftware.SunnyUI
 
             }));
 
+        }
+
+        /// <summary>
+        /// 接收过滤：无规则时全部显示，否则按规则判断（筛选显示的检查也用它）
+        /// </summary>
+        public static bool IsFilterShown(int intFrameID, string pEFrameFlag)
+        {
+            if (DelegateMethod.recFilterDisplayList == null || DelegateMethod.recFilterDisplayList.Count == 0)
+                return true;
+
+            // The frame is shown if any list matches. The first list needs an ID in range and the
+            // same frame type. The second needs an ID in range with the localized "all frames"
+            // type. The third needs an empty cShowId and the same frame type. All three also
+            // require cType to be true.
+            List<RecFilterDisplay> recFltList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID &&  s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
+            List<RecFilterDisplay> recNameList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID && s.cEFrame.Equals(Languages.GetGlobalText("所有帧")) && s.cType == true).ToList();
+            List<RecFilterDisplay> recSourceList = DelegateMethod.recFilterDisplayList.Where(s => string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
+
+            return recFltList.Count > 0 || recNameList.Count > 0|| recSourceList.Count>0;
         }
         #endregion
 
