@@ -57,7 +57,7 @@ namespace CanConfigSoftware.SunnyUI
             int rowCount = dgv.DisplayedRowCount(true);
             // The counter i advances only for visible rows, while rowIndex also steps over hidden
             // rows. This way the loop covers exactly the visible rows that are on screen.
-            for (int i = 1; i <= rowCount; )
+            for (int i = 1; i <= rowCount && rowIndex < dgv.Rows.Count; )
             {
                 if (dgv.Rows[rowIndex].Visible)
                 {

@@ -117,6 +117,10 @@ namespace CanConfigSoftware.Tests
         {
             Ui.Click(main, "uiBtnShowLogs");
             var logs = Application.OpenForms.OfType<FrmLogs>().Single();
+            Ctl<CheckBox>("uiPMck01").Checked = true;
+            Ctl<TextBox>("uiPMtxtFrameID01").Text = "";
+            Ui.Click(main, "uiPMbtnSend01");
+            Assert.True(Tip.Shown("帧ID不能为空！"));
             Ui.OnForm<FrmLanguage>(f =>
             {
                 Ui.Get<ComboBox>(f, "uiCbLanguage").SelectedIndex = 1;
@@ -128,6 +132,8 @@ namespace CanConfigSoftware.Tests
             Assert.Equal("Logs", logs.Text);
             Assert.Equal("Clear log", Ui.Get<Control>(logs, "uiBtnClearLogs").Text);
             Assert.Equal("1", File.ReadAllText(@"C:\Users\newCANConfigSoft\Language.txt"));
+            Ui.Click(main, "uiPMbtnSend01");
+            Assert.True(Tip.Shown("Frame ID cannot be empty!"));
 
             Languages.LanguageIndex = 0;
             var next = new FrmMain();

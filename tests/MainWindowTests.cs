@@ -255,11 +255,10 @@ namespace CanConfigSoftware.Tests
             Connect();
             Frame(1, "1 23", "11 22 33");
             PM.Rows[0].Selected = PM.Rows[1].Selected = true;
-            Ui.Call(main, "uiDgvPM_MouseDown", PM, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+            Ui.MouseDown(PM, MouseButtons.Right, PM.GetRowDisplayRectangle(1, true));
             Ctl<ContextMenuStrip>("uiContextMenuStrip1").Items[0].PerformClick();
             var text = Clipboard.GetText();
-            Assert.Contains("发送", text);
-            Assert.Contains("接收", text);
+            Assert.InRange(text.IndexOf("发送"), 0, text.IndexOf("接收")); // both rows, in grid order
             Assert.Contains("00 00 01 23", text);
         }
     }

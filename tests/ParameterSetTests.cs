@@ -195,7 +195,8 @@ namespace CanConfigSoftware.Tests
                 var grid = Ui.Get<DataGridView>(f, "uiDgvFilter1");
                 Ui.Click(f, "uiBtnAdd");
                 Assert.Equal(new[] { "01", "02" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
-                grid.Rows[0].Selected = true;
+                Ui.MouseDown(grid, MouseButtons.Left, grid.GetRowDisplayRectangle(0, true));
+                Assert.True(grid.Rows[0].Selected);
                 Ui.Click(f, "uiBtnDel");
                 Assert.True(Tip("删除成功！"));
                 Assert.Equal("02", grid.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);

@@ -250,6 +250,16 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
             dicGlobalLanguages.Add("滤波器数量已满！", new string[] { "滤波器数量已满！", "Filter count is full!" });
             dicGlobalLanguages.Add("设备固件在底层，请升级！", new string[] { "设备固件在底层，请升级！", "Device firmware in the bottom, please upgrade!" });
             dicGlobalLanguages.Add("不支持通道", new string[] { "不支持通道", "Unsupported channel" });
+            dicGlobalLanguages.Add("复制", new string[] { "复制", "Copy" });
+            dicGlobalLanguages.Add("已经是最后一行！", new string[] { "已经是最后一行！", "Already the last row!" });
+            dicGlobalLanguages.Add("帧ID不能为空！", new string[] { "帧ID不能为空！", "Frame ID cannot be empty!" });
+            dicGlobalLanguages.Add("帧ID或数据输入有误，请检查！", new string[] { "帧ID或数据输入有误，请检查！", "Frame ID or data input error, please check!" });
+            dicGlobalLanguages.Add("帧ID输入有误，请检查数据！", new string[] { "帧ID输入有误，请检查数据！", "Frame ID input error, please check the data!" });
+            dicGlobalLanguages.Add("数据不能为空！", new string[] { "数据不能为空！", "Data cannot be empty!" });
+            dicGlobalLanguages.Add("数据输入有误，请检查数据！", new string[] { "数据输入有误，请检查数据！", "Data input error, please check the data!" });
+            dicGlobalLanguages.Add("文本文件", new string[] { "文本文件", "Text files" });
+            dicGlobalLanguages.Add("数据读取失败！", new string[] { "数据读取失败！", "Data read failed!" });
+            dicGlobalLanguages.Add("不支持通道2", new string[] { "不支持通道2", "Unsupported channel 2" });
             // Keys with the suffix 1 show the plain Chinese words without a colon and the shorter
             // English labels FType and FFormat, alongside the separate 帧类型 and 帧格式 entries.
             dicGlobalLanguages.Add("帧类型1", new string[] { "帧类型", "FType" });

@@ -163,6 +163,17 @@ namespace Sunny.UI
             get => SelectedRows.Count > 0 ? SelectedRows[0].Index : -1;
             set { ClearSelection(); if (value >= 0 && value < Rows.Count) Rows[value].Selected = true; }
         }
+
+        /// <summary>右键按下时保留已选中的行，与 Windows 的 DataGridView 相同</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var selected = new DataGridViewRow[SelectedRows.Count];
+            SelectedRows.CopyTo(selected, 0);
+            base.OnMouseDown(e);
+            if (e.Button != MouseButtons.Right) return;
+            ClearSelection();
+            foreach (var row in selected) row.Selected = true;
+        }
     }
 
     public class UITabControl : TabControl
