@@ -68,7 +68,7 @@ namespace CanConfigSoftware.Tests
 
         /// <summary>Sends a control a mouse-down in the middle of rect, through the control as a click does.</summary>
         public static void MouseDown(Control control, MouseButtons button, System.Drawing.Rectangle rect) =>
-            typeof(Control).GetMethod("OnMouseDown", All).Invoke(control, new object[] { new MouseEventArgs(button, 1, rect.X + rect.Width / 2, rect.Y + rect.Height / 2, 0) });
+            Call(control, "OnMouseDown", new MouseEventArgs(button, 1, rect.X + rect.Width / 2, rect.Y + rect.Height / 2, 0));
 
         public static bool Pump(Func<bool> until, int ms = 3000)
         {
