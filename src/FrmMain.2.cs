@@ -39,6 +39,8 @@ namespace CanConfigSoftware.SunnyUI
                 System.IO.FileStream fileStream = new System.IO.FileStream(strLanguage, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr = new System.IO.StreamReader(fileStream, Encoding.UTF8);
                 string strBuilder = sr.ReadToEnd().Trim();
+                // Closed at once, so a malformed line below leaves no file handle open.
+                sr.Close();
                 // Trim has already removed the trailing line break, so no empty last entry is
                 // produced. Only "\r\n" separates lines, so a file with bare "\n" breaks reads as
                 // one line.
@@ -313,9 +315,11 @@ namespace CanConfigSoftware.SunnyUI
                 }
                 System.IO.FileStream fileStream = new System.IO.FileStream(strLanguage, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr = new System.IO.StreamReader(fileStream, Encoding.UTF8);
+                string strIndex = sr.ReadToEnd().Trim();
+                sr.Close();
                 // Non-numeric content throws here. LanguageIndex then keeps its earlier value, and
                 // neither SetCH nor SetEN runs.
-                Languages.LanguageIndex = Convert.ToInt32(sr.ReadToEnd().Trim());
+                Languages.LanguageIndex = Convert.ToInt32(strIndex);
                 // Only 0 selects Chinese. Every other number, including values with no matching
                 // language, falls back to English.
                 if (Languages.LanguageIndex == 0)

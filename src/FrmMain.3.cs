@@ -164,11 +164,12 @@ namespace CanConfigSoftware.SunnyUI
                             DelegateMethod.curDevVer = returnInfo.Trim().Replace("+VER:", "");
 
                             // A version reply containing BOOT ends the setup here, before config
-                            // mode is entered. The receive thread is not restarted on this path.
+                            // mode is entered. The receive thread is restarted on this path too.
                             if (returnInfo.Contains("BOOT"))
                             {
                                 this.uiPVer.Text =Languages.GetGlobalText("设备固件在底层，请升级！");
                                 ShowWarningTip(Languages.GetGlobalText("设备固件在底层，请升级！"), 1000, true);
+                                spd.StartDataRecThread();
                                 return;
                             }
 
@@ -192,6 +193,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         ShowWarningTip(Languages.GetGlobalText("进入配置模式失败！"), 1000, true);
                         ShowDevState("离线");
+                        spd.StartDataRecThread();
                         return;
                     }
 
@@ -209,6 +211,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         ShowWarningTip(Languages.GetGlobalText("参数配置失败！"), 1000, true);
                         ShowDevState("离线");
+                        spd.StartDataRecThread();
                         return;
 
                     }
@@ -221,6 +224,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         ShowWarningTip(Languages.GetGlobalText("参数配置失败！"), 1000, true);
                         ShowDevState("离线");
+                        spd.StartDataRecThread();
                         return;
 
                     }
@@ -292,6 +296,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         ShowWarningTip(Languages.GetGlobalText("进入数据模式失败！"), 1000, true);
                         ShowDevState("离线");
+                        spd.StartDataRecThread();
                         return;
                     }
                     #endregion
@@ -305,8 +310,8 @@ namespace CanConfigSoftware.SunnyUI
 
                 #endregion	
 
-                // Reached only when no step above returned early. Every early return leaves the
-                // receive thread stopped.
+                // Reached only when no step above returned early. The early returns restart the
+                // receive thread themselves, except where ATO failed and the port is shown off.
                 spd.StartDataRecThread();
             }
 
@@ -373,6 +378,12 @@ namespace CanConfigSoftware.SunnyUI
 
 
         #region 接收数据显示
+        /// <summary>
+        /// 接收队列：未成帧的字节留到下一次接收（下标为 ushort，到 65536 回绕）
+        /// </summary>
+        private byte[] tempRecData = new byte[65536];
+        private ushort curRecLen = 0, curTempDataLen = 0;
+
         private void ProcessReceiveInfo(byte[] recBuf)
         {
             this.Invoke(new EventHandler(delegate
@@ -399,11 +410,8 @@ namespace CanConfigSoftware.SunnyUI
                     else
                     {
 
-                        // This buffer lives only for this call. Bytes of a frame split across two
-                        // received chunks are never joined, so a partial frame at the end of a
-                        // chunk is left unparsed.
-                        byte[] tempRecData = new byte[recBuf.Length];
-                        ushort curRecLen = 0, curTempDataLen = 0;
+                        // The queue outlives this call, so a frame split across two received
+                        // chunks is parsed once its last byte has arrived.
                         byte[] tempRecFrameData = new byte[17];
 
 
@@ -1063,14 +1071,13 @@ namespace CanConfigSoftware.SunnyUI
                     // The line break is added as hex tokens before splitting, so it is sent and
                     // listed like typed bytes.
                     data += (uiTMckSendNewLien.Checked) ? " 0D 0A" : "";//添加换行
-                    string[] dataArray = Sunny.UI.StringEx.Split(data, " ", false);
+                    string[] dataArray = data.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     sendBytes = new byte[dataArray.Length];
                     int i = 0;
                     while (i < dataArray.Length)
                     {
 
-                        // An empty token leaves a zero byte at its position, and the array length
-                        // stays the token count.
+                        // The split drops empty tokens, so a double space adds no zero byte.
                         if (string.IsNullOrEmpty(dataArray[i]))
                         {
                             i++;

@@ -50,7 +50,7 @@ namespace CanConfigSoftware.SunnyUI
                 int sendMode = uiTMcbSendMode.SelectedIndex;
                 // An empty interval means 100 ms and an empty count means 1. Non-numeric text
                 // throws before any thread is created and ends in the outer catch, so nothing is
-                // sent.
+                // sent and the buttons are restored there.
                 int sendInterval = string.IsNullOrEmpty(uiTMtxtSendInterval.Text.Trim()) ? 100 : Convert.ToInt32(uiTMtxtSendInterval.Text.Trim());
                 int sendTimes = string.IsNullOrEmpty(uiTMtxtSendTimes.Text.Trim()) ? 1 : Convert.ToInt32(uiTMtxtSendTimes.Text.Trim());
                 // This snapshots the checked boxes on the UI thread. Ticking or unticking a box
@@ -102,7 +102,7 @@ namespace CanConfigSoftware.SunnyUI
                                         // Text mode appends "\r\n", so both modes put the same two
                                         // bytes on the wire.
                                         data += uiTMckSendNewLien.Checked ? " 0D 0A" : "";
-                                        string[] sendBuf = data.Split(' ');
+                                        string[] sendBuf = data.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                                         byteArray = new byte[sendBuf.Length];
                                         //将发送框的要发送的信息转化为16进制发送
                                         try
@@ -222,7 +222,7 @@ namespace CanConfigSoftware.SunnyUI
                                         if (uiTMckHEX.Checked)
                                         {
                                             data += uiTMckSendNewLien.Checked ? " 0D 0A" : "";
-                                            string[] sendBuf = data.Split(' ');
+                                            string[] sendBuf = data.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                                             byteArray = new byte[sendBuf.Length];
 
                                             //将发送框的要发送的信息转化为16进制发送
@@ -278,6 +278,11 @@ namespace CanConfigSoftware.SunnyUI
                 // Only exceptions raised before the thread starts are caught here. Errors inside
                 // the worker lambdas are outside this try.
                 Debug.Print("异常位置：FrmMain ---->> uiTMbtnSend_Click，异常信息：" + error.Message);
+                // No thread was started, so Send, Stop and the flags go back as Stop leaves them.
+                this.isAutoSend = false;
+                spd.isManual = false;
+                uiTMbtnSend.Enabled = true;
+                uiTMbtnStop.Enabled = false;
             }
         }
         /// 停止 - 透明传输
@@ -460,7 +465,7 @@ namespace CanConfigSoftware.SunnyUI
                 SaveFileDialog1.Filter = Languages.GetGlobalText("所有文件") + "(*)|*.*";
                 // The timestamp has 14 digits down to the second, so two exports in the same
                 // second suggest the same name.
-                string exc_filename = Languages.GetGlobalText("调试记录") + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls";
+                string exc_filename = Languages.GetGlobalText("调试记录") + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx";
                 SaveFileDialog1.FileName = exc_filename;//设置默认文件名
                 SaveFileDialog1.OverwritePrompt = true;//有同名文件存在是否显示覆盖提示（默认为true）
                 SaveFileDialog1.RestoreDirectory = true;   //保存对话框是否记忆上次打开的目录         
@@ -469,18 +474,20 @@ namespace CanConfigSoftware.SunnyUI
                     return;
                 file_name = SaveFileDialog1.FileName.ToString();
                 //生成excel文件
-                FileStream file = new FileStream(file_name, FileMode.Create);
                 // FileMode.Create truncates an existing file. The dialog has already asked before
-                // overwriting.
-                workBook.Write(file);
-                file.Close();
+                // overwriting. The stream is closed also when the write fails.
+                using (FileStream file = new FileStream(file_name, FileMode.Create))
+                {
+                    workBook.Write(file);
+                    file.Close();
+                }
                 ShowAskDialog(exc_filename + Languages.GetGlobalText("导出成功！"), false, UIMessageDialogButtons.Ok);
             }
             catch (Exception error)
             {
-                // Write failures, such as the target being open in another program, end here with
-                // only a debug message.
+                // Write failures, such as the target being open in another program, end here.
                 Debug.Print("异常位置：FrmMain >>>> TMExportListToExcel，错误信息：{0}", error.Message);
+                ShowErrorTip(Languages.GetGlobalText("导出失败！"), 1000, true);
             }
         }
         /// PM传输导出记录
@@ -623,7 +630,7 @@ namespace CanConfigSoftware.SunnyUI
                 string file_name = String.Empty;
                 SaveFileDialog1.Title = Languages.GetGlobalText("请选择保存文件路径");
                 SaveFileDialog1.Filter = Languages.GetGlobalText("所有文件") + "(*)|*.*";
-                string exc_filename = Languages.GetGlobalText("CAN收发记录") + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls";
+                string exc_filename = Languages.GetGlobalText("CAN收发记录") + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx";
                 SaveFileDialog1.FileName = exc_filename;//设置默认文件名
                 SaveFileDialog1.OverwritePrompt = true;//有同名文件存在是否显示覆盖提示（默认为true）
                 SaveFileDialog1.RestoreDirectory = true;   //保存对话框是否记忆上次打开的目录         
@@ -631,14 +638,17 @@ namespace CanConfigSoftware.SunnyUI
                     return;
                 file_name = SaveFileDialog1.FileName.ToString();
                 //生成excel文件
-                FileStream file = new FileStream(file_name, FileMode.Create);
-                workBook.Write(file);
-                file.Close();
+                using (FileStream file = new FileStream(file_name, FileMode.Create))
+                {
+                    workBook.Write(file);
+                    file.Close();
+                }
                 ShowSuccessTip(exc_filename + Languages.GetGlobalText("导出成功！"), 1000, true);
             }
             catch (Exception error)
             {
                 Debug.Print("异常位置：FrmMain >>>> PMExportListToExcel，错误信息：{0}", error.Message);
+                ShowErrorTip(Languages.GetGlobalText("导出失败！"), 1000, true);
             }
         }
 

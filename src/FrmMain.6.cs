@@ -117,6 +117,8 @@ namespace CanConfigSoftware.SunnyUI
                     catch
                     {
                         ShowWarningTip(Languages.GetGlobalText("串口打开失败，请检查是否存在或已被打开！"), 1000, true);
+                        uiSActive.Active = false;
+                        return;
                     }
 
                     DelegateMethod.MODE = 0;
@@ -361,6 +363,7 @@ namespace CanConfigSoftware.SunnyUI
                     catch
                     {
                         ShowWarningTip(Languages.GetGlobalText("串口打开失败，请检查是否存在或已被打开！"), 1000, true);
+                        return;
                     }
 
                     DelegateMethod.MODE = 0;

@@ -241,6 +241,8 @@ namespace CanConfigSoftware.SunnyUI
                 // Trim drops the trailing line break, so the split does not end with an empty
                 // entry. An empty file gives one empty line: HEX is unchecked and no rows change.
                 string str = sr.ReadToEnd().Trim();
+                // Closed at once, so a malformed line below leaves no file handle open.
+                sr.Close();
                 // Lines are separated only by CRLF. For example, "True\r\nFalse,01 02\r\nTrue,AA"
                 // turns HEX on, leaves row index 0 unchecked with text "01 02", and checks row
                 // index 1 with text "AA".

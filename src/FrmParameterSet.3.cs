@@ -105,6 +105,8 @@ namespace CanConfigSoftware.SunnyUI
                                           : string.Format("AT+CAN2_FILTER{0}={1},{2},{3},{4},{5}\r\n", nNo, sEnable, sIDType, sFrameType, sID, sMask);
             buffer = Encoding.GetEncoding("GB2312").GetBytes(sCanCmd);
             sRetData = FrmMain.spd.AutoSendCmd(buffer);
+            // ATO returns the adapter to data mode, whether or not the filter was accepted.
+            FrmMain.spd.AutoSendCmd(Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n"));
             if (!sRetData.Contains("OK"))
             {
                 ShowErrorTip(Languages.GetGlobalText("删除失败！"), 1000, true);
@@ -219,9 +221,9 @@ namespace CanConfigSoftware.SunnyUI
                     return;
                 }
                 // A reply is read as the text after the first ':', up to the first ','. A reply
-                // without ':' throws, and the catch below handles it.
+                // without ':' throws, and the catch below reports it.
                 string sMode = sRetData.Trim().Split(':')[1].Split(',')[0];
-                uiCbWorkMode1.SelectedIndex = Convert.ToInt32(sMode);
+                (Channel == 0 ? uiCbWorkMode1 : uiCbWorkMode2).SelectedIndex = Convert.ToInt32(sMode);
 
                 sCmd = Channel == 0 ? "AT+CAN_BAUD=?\r\n" : "AT+CAN2_BAUD=?\r\n";
                 buffer = Encoding.GetEncoding("GB2312").GetBytes(sCmd);
@@ -234,9 +236,11 @@ namespace CanConfigSoftware.SunnyUI
                 string sRate = sRetData.Trim().Split(':')[1].Split(',')[0];
                 // The device reports the baud rate in bit/s and the box shows kbps. For example,
                 // 500000 becomes 500, and integer division drops any remainder.
-                uitxtCanBaudRate1.Text = (Convert.ToInt32(sRate) / 1000).ToString();
+                (Channel == 0 ? uitxtCanBaudRate1 : uitxtCanBaudRate2).Text = (Convert.ToInt32(sRate) / 1000).ToString();
 
-                uiDgvFilter1.Rows.Clear();
+                // The grid of the channel read is filled.
+                UIDataGridView dgv = Channel == 0 ? uiDgvFilter1 : uiDgvFilter2;
+                dgv.Rows.Clear();
                 // The device has 14 filter slots, numbered 0 to 13.
                 for (int i = 0; i < 14; i++)
                 {
@@ -258,13 +262,13 @@ namespace CanConfigSoftware.SunnyUI
                         continue;
                     }
 
-                    int nNewRow = uiDgvFilter1.Rows.Add();
-                    uiDgvFilter1.Rows[nNewRow].Cells[0].Value = (i + 1).ToString().PadLeft(2, '0');
-                    uiDgvFilter1.Rows[nNewRow].Cells[1].Value = true;
-                    uiDgvFilter1.Rows[nNewRow].Cells[2].Value = FilterText(uiDgvFilter1, 2, sBuffer[1]);
-                    uiDgvFilter1.Rows[nNewRow].Cells[3].Value = FilterText(uiDgvFilter1, 3, sBuffer[2]);
-                    uiDgvFilter1.Rows[nNewRow].Cells[4].Value = DecStringTo4HexString(sBuffer[3]);
-                    uiDgvFilter1.Rows[nNewRow].Cells[5].Value = DecStringTo4HexString(sBuffer[4]);
+                    int nNewRow = dgv.Rows.Add();
+                    dgv.Rows[nNewRow].Cells[0].Value = (i + 1).ToString().PadLeft(2, '0');
+                    dgv.Rows[nNewRow].Cells[1].Value = true;
+                    dgv.Rows[nNewRow].Cells[2].Value = FilterText(dgv, 2, sBuffer[1]);
+                    dgv.Rows[nNewRow].Cells[3].Value = FilterText(dgv, 3, sBuffer[2]);
+                    dgv.Rows[nNewRow].Cells[4].Value = DecStringTo4HexString(sBuffer[3]);
+                    dgv.Rows[nNewRow].Cells[5].Value = DecStringTo4HexString(sBuffer[4]);
                 }
 
                 // ATO returns the adapter to data mode after the reads.
@@ -280,6 +284,9 @@ namespace CanConfigSoftware.SunnyUI
             catch (Exception ex)
             {
                 Debug.Print("异常位置：FrmParameterConfig --->>> uiCbChannel_SelectedIndexChanged，异常信息：" + ex.Message);
+                // A reply that cannot be read fails the read, and the adapter goes back to data mode.
+                ShowTips("数据读取失败！");
+                FrmMain.spd.AutoSendCmd(Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n"));
             }
         }
         #endregion
@@ -348,6 +355,8 @@ namespace CanConfigSoftware.SunnyUI
             string sCanCmd = string.Format("AT+CAN2_FILTER{0}={1},{2},{3},{4},{5}\r\n", nNo, sEnable, sIDType, sFrameType, sID, sMask);
             buffer = Encoding.GetEncoding("GB2312").GetBytes(sCanCmd);
             sRetData = FrmMain.spd.AutoSendCmd(buffer);
+            // ATO returns the adapter to data mode, whether or not the filter was accepted.
+            FrmMain.spd.AutoSendCmd(Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n"));
             if (!sRetData.Contains("OK"))
             {
                 ShowErrorTip(Languages.GetGlobalText("删除失败！"), 1000, true);

@@ -38,6 +38,9 @@ namespace CanConfigSoftware.SunnyUI
             }
             else
             {
+                // Cleared when a field cannot be converted: the exit sequence still runs, and the
+                // write is reported as failed.
+                bool isWriteOk = true;
                 if (THINMODE) //----精简模式
                 {
                     try
@@ -51,12 +54,13 @@ namespace CanConfigSoftware.SunnyUI
                         string szCanFilterFrameType = uiCbFrameType.SelectedIndex.ToString();
                         string szCanFilterID = uiTxtFrameID.Text.Trim();
                         // An empty field means the settings were not read from the device yet.
-                        // Nothing is sent in that case, apart from the "+++" already issued above.
+                        // Nothing is written in that case: ATO undoes the "+++" issued above.
                         if (string.IsNullOrEmpty(szBaudRate) || string.IsNullOrEmpty(szRecInterval) ||
                             string.IsNullOrEmpty(szSendInterval) || string.IsNullOrEmpty(szCanBaudRate) ||
                             string.IsNullOrEmpty(szCanFilterFrameType) || string.IsNullOrEmpty(szCanFilterID))
                         {
                             ShowWarningTip(Languages.GetGlobalText("请先读取参数！"), 1000, true);
+                            FrmMain.spd.AutoSendCmd(System.Text.Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n"));
                             return;
                         }
 
@@ -164,9 +168,10 @@ namespace CanConfigSoftware.SunnyUI
                     }
                     catch (Exception ex)
                     {
-                        // A failed conversion here is only logged. Control then falls through to
-                        // the "+++" and ATO sequence below.
+                        // A failed conversion fails the write. Control then falls through to the
+                        // "+++" and ATO sequence below.
                         Debug.Print("异常位置FrmParameterConfig ---->> uiBtnWrite_Click。精简模式,异常信息" + ex.Message);
+                        isWriteOk = false;
                     }
                 }
                 else //----专业模式
@@ -362,9 +367,11 @@ namespace CanConfigSoftware.SunnyUI
                               DelegateMethod.GetStrStopBits(FrmMain.spd.sPort.StopBits),
                               DelegateMethod.GetStrParityBit(FrmMain.spd.sPort.Parity)));
 
-                            // As in thin mode, only the baud rate of the host port is changed
-                            // before reopening.
+                            // The host port takes the new baud rate, stop bits and parity before
+                            // reopening. Its data bits stay, as a serial port takes at most 8.
                             FrmMain.spd.sPort.BaudRate = Convert.ToInt32(szPMBaudRate);
+                            FrmMain.spd.sPort.StopBits = DelegateMethod.GetStopBits(uiCbStopBit.Text);
+                            FrmMain.spd.sPort.Parity = DelegateMethod.GetParity(uiCbParityBit.Text);
 
                             if (!FrmMain.spd.sPort.IsOpen)
                                 FrmMain.spd.sPort.Open();
@@ -381,9 +388,10 @@ namespace CanConfigSoftware.SunnyUI
                     }
                     catch (Exception ex)
                     {
-                        // As in thin mode, an exception is only logged, and the exit sequence
+                        // As in thin mode, an exception fails the write, and the exit sequence
                         // below still runs.
                         Debug.Print("异常位置FrmParameterConfig ---->> uiBtnWrite_Click。专业模式,异常信息" + ex.Message);
+                        isWriteOk = false;
                     }
                 }
 
@@ -398,12 +406,12 @@ namespace CanConfigSoftware.SunnyUI
 
                 buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n");
                 receiveData = FrmMain.spd.AutoSendCmd(buf);
-                // A failed ATO only shows a warning, and the success tip after it is still shown.
+                // A failed ATO only shows a warning, and the result tip after it is still shown.
                 if (string.IsNullOrEmpty(receiveData) || receiveData.Contains("ERROR"))
                 {
                     ShowWarningTip(Languages.GetGlobalText("进入数据模式失败！"), 1000, true);
                 }
-                ShowTips("数据写入成功！");
+                ShowTips(isWriteOk ? "数据写入成功！" : "数据写入失败！");
             }
         }
 
@@ -495,7 +503,7 @@ namespace CanConfigSoftware.SunnyUI
             // 9600 = 2.083, so it splits into "2" and "083" and rounds up to 3. For 115200 the
             // result is 0.17, which rounds up to 1.
             double fValue = (((10000.0 / Convert.ToDouble(uiCbPMBaudRate.Text)) * 2));
-            string[] bValue = fValue.ToString().Split(new char[] { '.' });
+            string[] bValue = fValue.ToString(System.Globalization.CultureInfo.InvariantCulture).Split(new char[] { '.' });
             if (Convert.ToDouble(bValue[1]) > 0)
             {
                 uitxtPMRecInterval.Text = (Convert.ToInt32(bValue[0]) + 1).ToString();
@@ -635,6 +643,8 @@ namespace CanConfigSoftware.SunnyUI
                         // reader.
                         StreamReader sr = new StreamReader(fs, Encoding.UTF8);
                         string read = sr.ReadToEnd().Trim();
+                        // Closed at once, so an empty, unknown or malformed file leaves no handle open.
+                        sr.Close();
                         if (string.IsNullOrEmpty(read))
                             return;
                         // Only the part before '|' holds the mode tag, the channel-1 settings and

@@ -52,6 +52,7 @@ namespace CanConfigSoftware.Tests
             sw.Active = false;
             Ui.Click(main, "uiSActive");
             AssertOffline();
+            Assert.Null(FrmMain.spd.ParameterConfig(new byte[] { 0x2B }));   // no port: no reply, no exception
             sw.Active = true;
             Ui.Click(main, "uiSActive");
             AssertOnline();
@@ -59,6 +60,22 @@ namespace CanConfigSoftware.Tests
             Ui.Click(main, "uibtnOpen");
             AssertOffline();
             Ui.Click(main, "uibtnOpen");
+            AssertOnline();
+        }
+
+        [Fact]
+        public void DroppedPortGoesOfflineAndReconnects()
+        {
+            Connect();
+            FrmMain.spd.sPort.Close();   // the adapter pulled out under the receive thread
+            Assert.True(Ui.Pump(() => Ctl<Label>("uilblState").Text == "离线"));
+            Assert.Contains("已断开", Ctl<Control>("uilblTips").Text);
+            Assert.True(Ui.Pump(() => FrmMain.spd.cDataRecThread == null));
+            var sw = Ctl<UISwitch>("uiSActive");   // off, and on again
+            sw.Active = false;
+            Ui.Click(main, "uiSActive");
+            sw.Active = true;
+            Ui.Click(main, "uiSActive");
             AssertOnline();
         }
 

@@ -193,6 +193,7 @@ namespace CanConfigSoftware.Tests
         {
             Connect();
             Assert.Equal("设备固件在底层，请升级！", Ctl<Control>("uiPVer").Text);
+            Assert.NotNull(FrmMain.spd.cDataRecThread);   // receiving goes on
             var seen = new List<object>();
             Assert.Equal("升级成功！", Upgrade(seen));
             Assert.Equal(new object[] { true, true }, seen);

@@ -73,11 +73,11 @@ namespace CanConfigSoftware.Tests
         {
             Connect();
             Ctl<TabControl>("uiTabControl1").SelectedIndex = 0;
-            Ctl<TextBox>("uiTMtxt01").Text = "01 02 0A";
+            Ctl<TextBox>("uiTMtxt01").Text = "01  02 0A";   // a double space sends no byte
             Send("uiTMbtnSend01");
             Assert.True(Ui.Pump(() => TM.Rows.Count == 2));
             Assert.Equal(new[] { "发送", "接收" }, Col(TM, 1));
-            Assert.Equal(new[] { "01 02 0A", "01 02 0A" }, Col(TM, 3));
+            Assert.Equal(new[] { "01  02 0A", "01 02 0A" }, Col(TM, 3));
 
             var sent = DelegateMethod.SendFrameNum;
             Ctl<TextBox>("uiTMtxt01").Text = "01 G1";
@@ -99,9 +99,12 @@ namespace CanConfigSoftware.Tests
         /// <summary>发送 of a tab (prefix uiTM or uiPM): 正常模式 sends each checked row count times, 循环模式 until 停止.</summary>
         void Batch(string tab, DataGridView grid)
         {
+            var send = Ctl<Button>(tab + "btnSend");
+            Ctl<TextBox>(tab + "txtSendInterval").Text = "x";   // not a number: nothing is sent, 发送 stays usable
+            Ui.Click(main, tab + "btnSend");
+            Assert.True(send.Enabled && !Ctl<Button>(tab + "btnStop").Enabled);
             Ctl<TextBox>(tab + "txtSendTimes").Text = "2";
             Ctl<TextBox>(tab + "txtSendInterval").Text = "10";
-            var send = Ctl<Button>(tab + "btnSend");
             Ui.Click(main, tab + "btnSend");
             Assert.False(send.Enabled);
             Assert.True(Ui.Pump(() => send.Enabled));
@@ -125,10 +128,11 @@ namespace CanConfigSoftware.Tests
         {
             Connect();
             Ctl<TabControl>("uiTabControl1").SelectedIndex = 0;
-            Ctl<TextBox>("uiTMtxt01").Text = "01";
+            Ctl<TextBox>("uiTMtxt01").Text = "01  03";
             Ctl<CheckBox>("uiTMck02").Checked = true;
             Ctl<TextBox>("uiTMtxt02").Text = "02";
             Batch("uiTM", TM);
+            Assert.DoesNotContain(TM.Rows.Cast<DataGridViewRow>(), r => r.Cells[1].Value.Equals("接收") && r.Cells[3].Value.ToString().Contains("00"));
         }
 
         [Fact]
@@ -160,6 +164,18 @@ namespace CanConfigSoftware.Tests
             Ctl<TextBox>("uiPMtxtFrameID02").Text = "2";
             Ctl<TextBox>("uiPMtxt02").Text = "02";
             Batch("uiPM", PM);
+        }
+
+        [Fact]
+        public void FrameSplitOverTwoReadsIsListed()
+        {
+            Connect();
+            var frame = new byte[] { 0xAA, 0, 0, 1, 0, 0, 1, 0x23, 0x55, 0, 0, 0, 0, 0, 0, 0, 0x7A };
+            FrmMain.spd.SendByte(frame.Take(10).ToArray());
+            Ui.Wait(200);   // looped back as two reads
+            FrmMain.spd.SendByte(frame.Skip(10).ToArray());
+            Assert.True(Ui.Pump(() => PM.Rows.Count == 1));
+            Assert.Equal(new[] { "00 00 01 23", "标准帧", "数据帧", "1", "55" }, Cells(PM, 0).Take(5));
         }
 
         [Fact]
@@ -217,7 +233,7 @@ namespace CanConfigSoftware.Tests
 
             Ctl<TextBox>("uiTxtConditions").Text = "77";
             Ui.Click(main, "uiBtnSearchData");
-            Assert.True(Tip.Shown("没有找到数据：77"));
+            Assert.True(Tip.Shown("没有找到ID：77"));
             Assert.Equal(6, PM.Rows.Count);
         }
 
@@ -247,6 +263,12 @@ namespace CanConfigSoftware.Tests
                 Assert.Equal("发送", sheet.GetRow(2).GetCell(1).StringCellValue);
                 Assert.Equal("0" + i, sheet.GetRow(3).GetCell(7).StringCellValue);
             }
+
+            Ui.Click(main, "uiBtnStartRecords");
+            Ui.Answer(true);
+            Ui.ChooseFile("/proc/record.xlsx");   // cannot be written
+            Ui.Click(main, "uiBtnStartRecords");
+            Assert.True(Tip.Shown("导出失败！"));
         }
 
         [Fact]

@@ -18,6 +18,8 @@ namespace CanConfigSoftware.Tests
         protected static readonly string[] Pro = { "uiCbPMBaudRate", "uiCbDataBit", "uiCbStopBit", "uiCbParityBit", "uitxtPMRecInterval", "uitxtPMSendInterval",
             "uiCbWorkMode1", "uitxtCanBaudRate1", "uiCbDataModeEnable", "uiCbEnable", "uiCbFrameFormat", "uitxtSFrameID", "uitxtEFrameID",
             "uitxtIDStartPosition", "uiCbIDLen", "uiCbMode2Enable", "uitxtTail", "uitxtMode5" };
+        /// <summary>A CAN frame; the adapter loops it back only in data mode.</summary>
+        protected static readonly byte[] Frame = { 0xAA, 0, 0, 1, 0, 0, 1, 0x23, 0x55, 0, 0, 0, 0, 0, 0, 0, 0x7A };
         readonly TextWriter stderr = Console.Error;
         readonly StringWriter tips = new StringWriter();
 
@@ -80,6 +82,12 @@ namespace CanConfigSoftware.Tests
                 Assert.Equal("在线", Text(f, "uilblonLine"));
                 Assert.Contains("数据读取完成！", Text(f, "uilblTips"));
                 Assert.Equal("9600|3|0|500|所有帧|00 00 00 00|", Shown(f, Thin, "uiDgvFilter2"));
+
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");   // decimal comma
+                try { Set(f, "uicbTMBaudRate=19200", "uiCbPMBaudRate=19200"); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                Assert.Equal("2|2", Text(f, "uitxtTMRecInterval") + "|" + Text(f, "uitxtPMRecInterval"));
             });
         }
 
@@ -93,6 +101,9 @@ namespace CanConfigSoftware.Tests
                 Ui.Click(f, "uiBtnWrite");
                 Assert.True(Tip("请先读取参数！"));
                 Assert.Equal(9600, FrmMain.spd.sPort.BaudRate);
+                Set(f, "uitxtTMBaudRate=abc");
+                Ui.Click(f, "uiBtnWrite");
+                Assert.Contains("数据写入失败！", Text(f, "uilblTips"));
 
                 Set(f, "uicbTMBaudRate=115200", "uitxtTMSendInterval=5", "uitxtTMBaudRate=125", "uiCbFrameType=扩展数据帧", "uiTxtFrameID=00 00 01 23");
                 Ui.Click(f, "uiBtnWrite");
@@ -112,6 +123,9 @@ namespace CanConfigSoftware.Tests
             Dialog(f =>
             {
                 Ui.Click(f, "uiBtnSMode");
+                Set(f, "uitxtCanBaudRate1=x");
+                Ui.Click(f, "uiBtnWrite");
+                Assert.Contains("数据写入失败！", Text(f, "uilblTips"));
                 Set(f, "uiCbPMBaudRate=19200", "uiCbDataBit=9", "uiCbStopBit=2", "uiCbParityBit=偶校验", "uitxtPMRecInterval=7", "uitxtPMSendInterval=9",
                     "uiCbWorkMode1=回环模式", "uitxtCanBaudRate1=250", "uiCbDataModeEnable=带标识透传", "uiCbFrameFormat=扩展数据帧",
                     "uitxtSFrameID=00 00 01 23", "uitxtEFrameID=00 01 E2 40", "uitxtIDStartPosition=2", "uiCbIDLen=2", "uiCbMode2Enable=禁止", "uitxtTail=0D", "uitxtMode5=7");
@@ -128,6 +142,8 @@ namespace CanConfigSoftware.Tests
                 Ui.Click(f, "uiBtnWrite");
                 Assert.Contains("数据写入成功！", Text(f, "uilblTips"));
                 Assert.Equal(19200, FrmMain.spd.sPort.BaudRate);
+                Assert.Equal(System.IO.Ports.StopBits.Two, FrmMain.spd.sPort.StopBits);   // the host port follows the new framing
+                Assert.Equal(System.IO.Ports.Parity.Even, FrmMain.spd.sPort.Parity);
                 Set(f, Pro.Select(n => n + "=").Where(n => !n.Contains("BaudRate=")).ToArray());
                 Set(f, "uiCbPMBaudRate=2400");
                 grid.Rows.Clear();
@@ -199,6 +215,7 @@ namespace CanConfigSoftware.Tests
                 Assert.True(grid.Rows[0].Selected);
                 Ui.Click(f, "uiBtnDel");
                 Assert.True(Tip("删除成功！"));
+                Assert.Equal(Frame, FrmMain.spd.AutoSendBuf(Frame));   // the adapter is back in data mode
                 Assert.Equal("02", grid.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
                 Ui.Click(f, "uiBtnRead");
                 Assert.Equal(0, grid.Rows.Count);
@@ -230,6 +247,10 @@ namespace CanConfigSoftware.Tests
                 Ui.Get<ComboBox>(f, "uiCbChannel").SelectedIndex = 1;
                 Assert.True(Ui.Get<Control>(f, "uiPCanFilter2").Visible);
                 Assert.False(Tip("不支持通道2"));
+                Ui.Get<DataGridView>(f, "uiDgvFilter2").Rows[0].Selected = true;
+                Ui.Click(f, "uiBtnDel2");
+                Assert.True(Tip("删除成功！"));
+                Assert.Equal(Frame, FrmMain.spd.AutoSendBuf(Frame));
             }, mode: 1);
         }
     }

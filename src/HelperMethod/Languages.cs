@@ -112,6 +112,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
             dicGlobalLanguages.Add("请选择保存文件路径", new string[] { "请选择保存文件路径", "Select a path to save the file" });
             dicGlobalLanguages.Add("所有文件", new string[] { "所有文件", "All files" });
             dicGlobalLanguages.Add("导出成功！", new string[] { "导出成功！", "Export success!" });
+            dicGlobalLanguages.Add("导出失败！", new string[] { "导出失败！", "Export failed!" });
             dicGlobalLanguages.Add("请先选择设备！", new string[] { "请先选择设备！", "Please select the device first!" });
             dicGlobalLanguages.Add("是否将记录保存！", new string[] { "是否将记录保存！", "Whether to save the record!" });
             dicGlobalLanguages.Add("CAN收发记录", new string[] { "CAN收发记录", "CAN transceiver record" });
@@ -242,7 +243,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
             dicGlobalLanguages.Add("已经是第一个！", new string[] { "已经是第一个！", "It's already the first!" });
             dicGlobalLanguages.Add("已经是最后一个！", new string[] { "已经是最后一个！", "Already the last one!" });
             dicGlobalLanguages.Add("没有找到数据：", new string[] { "没有找到数据：", "No data found:" });
-            dicGlobalLanguages.Add("没有找到ID：", new string[] { "没有找到数据：", "No ID found:" });
+            dicGlobalLanguages.Add("没有找到ID：", new string[] { "没有找到ID：", "No ID found:" });
             dicGlobalLanguages.Add("通道", new string[] { "通道", "Channel" });
             dicGlobalLanguages.Add("删除失败！", new string[] { "删除失败！", "Delete failed!" });
             dicGlobalLanguages.Add("删除成功！", new string[] { "删除成功！", "Delete successfully!" });

@@ -109,9 +109,11 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                 return;
 
             // Thread.Abort raises ThreadAbortException in the receive thread; when it is called
-            // from that thread itself, the exception is raised at once.
-            cDataRecThread.Abort();
+            // from that thread itself, the exception is raised at once, so the field is cleared
+            // first and StartDataRecThread can start a new thread.
+            Thread recThread = cDataRecThread;
             cDataRecThread = null;
+            recThread.Abort();
         }
 
         /// <summary>
@@ -125,11 +127,13 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
 
             while (true)
             {
-                // Integer division, roughly the time of five 10-bit characters: 9600 baud gives 5
-                // ms, and 115200 baud gives 0, so Sleep(0) only yields.
-                double sleepMs = 50000 / sPort.BaudRate;
+                double sleepMs;
                 try
                 {
+                    // Integer division, roughly the time of five 10-bit characters: 9600 baud gives 5
+                    // ms, and 115200 baud gives 0, so Sleep(0) only yields. A port cleared by a close
+                    // throws here and is handled below.
+                    sleepMs = 50000 / sPort.BaudRate;
                     // 等到有数据来
                     while (sPort.BytesToRead == 0)
                     {
@@ -231,14 +235,15 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
         {
             // Waits for the output buffer to drain before reading, so the reply window in
             // SerialReceiveData starts after the last byte has left rather than during a long
-            // write.
+            // write. Nothing is sent or read without an open port, and null is returned.
             byte[] recBytes = null;
             // The lock object is static, so command and reply exchanges from every instance run
             // one at a time.
             lock (serialLockObj)
             {
                 // 发送
-                AutoSendByte(bytes);
+                if (!AutoSendByte(bytes))
+                    return null;
 
                 //waitting the data finish send
                 while (sPort.BytesToWrite > 0)
