@@ -472,10 +472,11 @@ namespace CanConfigSoftware.SunnyUI
                                 }
                             }
 
-                            // A zero byte where a frame should start ends parsing of the rest of
-                            // this chunk.
+                            // A zero byte where a frame should start ends parsing and drops the
+                            // bytes queued after it, so the queue cannot stop at it.
                             if (tempRecData[curTempDataLen] == 0x00)//断了一秒收到00帧 
                             {
+                                curTempDataLen = curRecLen;
                                 break;
                             }
 
