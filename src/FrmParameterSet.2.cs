@@ -378,8 +378,10 @@ namespace CanConfigSoftware.SunnyUI
                         FrmMain.spd.sPort.BaudRate + "," + FrmMain.spd.sPort.DataBits + "," + DelegateMethod.GetStrStopBits(FrmMain.spd.sPort.StopBits) + "," + DelegateMethod.GetStrParityBit(FrmMain.spd.sPort.Parity));
 
                     // The baud rate is changed while the port is closed, so the reopen and all
-                    // later commands run at 9600.
+                    // later commands run at 9600, with the factory's one stop bit and no parity.
                     FrmMain.spd.sPort.BaudRate = 9600;
+                    FrmMain.spd.sPort.StopBits = System.IO.Ports.StopBits.One;
+                    FrmMain.spd.sPort.Parity = System.IO.Ports.Parity.None;
 
                     FrmMain.spd.sPort.Open();
                     uilblonLine.Text = Languages.GetGlobalText("在线");

@@ -146,9 +146,11 @@ namespace CanConfigSoftware.SunnyUI
                                DelegateMethod.GetStrStopBits(FrmMain.spd.sPort.StopBits),
                                DelegateMethod.GetStrParityBit(FrmMain.spd.sPort.Parity)));
 
-                            // Only the host port's baud rate follows the new settings. Its data
-                            // bits, stop bits and parity keep their current values.
+                            // The host port follows the new settings: the baud rate, one stop bit
+                            // and no parity, as sent above. Its data bits stay.
                             FrmMain.spd.sPort.BaudRate = Convert.ToInt32(szBaudRate);
+                            FrmMain.spd.sPort.StopBits = System.IO.Ports.StopBits.One;
+                            FrmMain.spd.sPort.Parity = System.IO.Ports.Parity.None;
 
                             if (!FrmMain.spd.sPort.IsOpen)
                                 FrmMain.spd.sPort.Open();

@@ -113,6 +113,12 @@ namespace CanConfigSoftware.Tests
                 Assert.True(Ui.Get<Control>(f, "uiPPMode").Visible);
                 Assert.Equal("115200|8|1|无校验|1|5|正常模式|125|01,True,屏蔽位模式,扩展数据帧,00 00 01 23,1F FF FF FF",
                     Shown(f, new[] { "uiCbPMBaudRate", "uiCbDataBit", "uiCbStopBit", "uiCbParityBit", "uitxtPMRecInterval", "uitxtPMSendInterval", "uiCbWorkMode1", "uitxtCanBaudRate1" }));
+
+                Set(f, "uiCbStopBit=2");   // 专业模式 writes 2 stop bits, 精简模式 then 1: the host port follows both
+                Ui.Click(f, "uiBtnWrite");
+                Ui.Click(f, "uiBtnSMode");
+                Ui.Click(f, "uiBtnWrite");
+                Assert.Equal(System.IO.Ports.StopBits.One, FrmMain.spd.sPort.StopBits);
             });
         }
 
@@ -149,6 +155,8 @@ namespace CanConfigSoftware.Tests
                 grid.Rows.Clear();
                 Ui.Click(f, "uiBtnRead");
                 Assert.Equal(written, Shown(f, Pro));
+                Ui.Click(f, "uiBtnDefault");   // the adapter back to 9600,8,1,none, and the host port with it
+                Assert.Equal("9600,One,None", $"{FrmMain.spd.sPort.BaudRate},{FrmMain.spd.sPort.StopBits},{FrmMain.spd.sPort.Parity}");
             });
         }
 
