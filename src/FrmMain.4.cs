@@ -278,9 +278,8 @@ namespace CanConfigSoftware.SunnyUI
                 // Only exceptions raised before the thread starts are caught here. Errors inside
                 // the worker lambdas are outside this try.
                 Debug.Print("异常位置：FrmMain ---->> uiTMbtnSend_Click，异常信息：" + error.Message);
-                // No thread was started, so Send, Stop and the flags go back as Stop leaves them.
-                this.isAutoSend = false;
-                spd.isManual = false;
+                // No thread was started, so the flags go back as Stop leaves them, and Send with them.
+                uiTMbtnStop_Click(sender, e);
                 uiTMbtnSend.Enabled = true;
                 uiTMbtnStop.Enabled = false;
             }

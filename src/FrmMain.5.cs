@@ -418,9 +418,8 @@ namespace CanConfigSoftware.SunnyUI
                 // Only exceptions raised on the UI thread before a worker starts reach this
                 // handler. Exceptions thrown inside the worker are not caught here.
                 Debug.Print("异常位置：FrmMain ---->> uiPMbtnSend_Click，异常信息：" + ep.Message);
-                // No worker was started, so Send, Stop and the flags go back as Stop leaves them.
-                isAutoSend = false;
-                spd.isManual = false;
+                // No worker was started, so the flags go back as Stop leaves them, and Send with them.
+                uiPMbtnStop_Click(sender, e);
                 uiPMbtnSend.Enabled = true;
                 uiPMbtnStop.Enabled = false;
             }

@@ -143,6 +143,8 @@ namespace CanConfigSoftware.Tests
     {
         protected readonly Adapter adapter;
         protected readonly FrmMain main;
+        /// <summary>A 17-byte CAN frame (ID 00 00 01 23, data 55); the adapter loops it back in data mode.</summary>
+        protected static readonly byte[] CanFrame = { 0xAA, 0, 0, 1, 0, 0, 1, 0x23, 0x55, 0, 0, 0, 0, 0, 0, 0, 0x7A };
         readonly string oldDir = Environment.CurrentDirectory;
 
         protected MainFixture(string adapterOptions = "", int language = 0)

@@ -170,10 +170,9 @@ namespace CanConfigSoftware.Tests
         public void FrameSplitOverTwoReadsIsListed()
         {
             Connect();
-            var frame = new byte[] { 0xAA, 0, 0, 1, 0, 0, 1, 0x23, 0x55, 0, 0, 0, 0, 0, 0, 0, 0x7A };
-            FrmMain.spd.SendByte(frame.Take(10).ToArray());
+            FrmMain.spd.SendByte(CanFrame.Take(10).ToArray());
             Ui.Wait(200);   // looped back as two reads
-            FrmMain.spd.SendByte(frame.Skip(10).ToArray());
+            FrmMain.spd.SendByte(CanFrame.Skip(10).ToArray());
             Assert.True(Ui.Pump(() => PM.Rows.Count == 1));
             Assert.Equal(new[] { "00 00 01 23", "标准帧", "数据帧", "1", "55" }, Cells(PM, 0).Take(5));
         }

@@ -18,8 +18,6 @@ namespace CanConfigSoftware.Tests
         protected static readonly string[] Pro = { "uiCbPMBaudRate", "uiCbDataBit", "uiCbStopBit", "uiCbParityBit", "uitxtPMRecInterval", "uitxtPMSendInterval",
             "uiCbWorkMode1", "uitxtCanBaudRate1", "uiCbDataModeEnable", "uiCbEnable", "uiCbFrameFormat", "uitxtSFrameID", "uitxtEFrameID",
             "uitxtIDStartPosition", "uiCbIDLen", "uiCbMode2Enable", "uitxtTail", "uitxtMode5" };
-        /// <summary>A CAN frame; the adapter loops it back only in data mode.</summary>
-        protected static readonly byte[] Frame = { 0xAA, 0, 0, 1, 0, 0, 1, 0x23, 0x55, 0, 0, 0, 0, 0, 0, 0, 0x7A };
         readonly TextWriter stderr = Console.Error;
         readonly StringWriter tips = new StringWriter();
 
@@ -223,7 +221,7 @@ namespace CanConfigSoftware.Tests
                 Assert.True(grid.Rows[0].Selected);
                 Ui.Click(f, "uiBtnDel");
                 Assert.True(Tip("删除成功！"));
-                Assert.Equal(Frame, FrmMain.spd.AutoSendBuf(Frame));   // the adapter is back in data mode
+                Assert.Equal(CanFrame, FrmMain.spd.AutoSendBuf(CanFrame));   // the adapter is back in data mode
                 Assert.Equal("02", grid.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
                 Ui.Click(f, "uiBtnRead");
                 Assert.Equal(0, grid.Rows.Count);
@@ -258,7 +256,7 @@ namespace CanConfigSoftware.Tests
                 Ui.Get<DataGridView>(f, "uiDgvFilter2").Rows[0].Selected = true;
                 Ui.Click(f, "uiBtnDel2");
                 Assert.True(Tip("删除成功！"));
-                Assert.Equal(Frame, FrmMain.spd.AutoSendBuf(Frame));
+                Assert.Equal(CanFrame, FrmMain.spd.AutoSendBuf(CanFrame));
             }, mode: 1);
         }
     }
