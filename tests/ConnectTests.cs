@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CanConfigSoftware.Tests
 {
-    /// <summary>J2 连接设备 and J3 the switch and the open button.</summary>
+    /// <summary>连接设备, the switch and the open button.</summary>
     public class ConnectTests : MainFixture
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CanConfigSoftware.Tests
 {
-    /// <summary>J9 筛选显示, J15 语言 and J16 日志.</summary>
+    /// <summary>筛选显示, 语言 and 日志.</summary>
     public class DialogTests : MainFixture
     {
         /// <summary>Opens 筛选显示, runs act on it and closes it.</summary>
@@ -162,7 +162,7 @@ namespace CanConfigSoftware.Tests
         }
     }
 
-    /// <summary>J14 固件升级 against the stand-in in its boot loader.</summary>
+    /// <summary>固件升级 against the stand-in in its boot loader.</summary>
     public class UpgradeTests : MainFixture
     {
         public UpgradeTests() : base("--boot") { }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CanConfigSoftware.Tests
 {
-    /// <summary>J1 start and close, J4 to J8 and J10 to J12 on FrmMain against the adapter stand-in.</summary>
+    /// <summary>Start and close, sending, receiving, search, record and copy on FrmMain against the adapter stand-in.</summary>
     public class MainWindowTests : MainFixture
     {
         DataGridView TM => Ctl<DataGridView>("uiDgvTM");

@@ -68,7 +68,7 @@ namespace CanConfigSoftware.Tests
         protected bool Tip(string text) => tips.ToString().Contains(text);
     }
 
-    /// <summary>J13 with a one-channel adapter.</summary>
+    /// <summary>参数配置 with a one-channel adapter.</summary>
     public class ParameterSetTests : ParameterSetFixture
     {
         [Fact]
@@ -234,7 +234,7 @@ namespace CanConfigSoftware.Tests
         }
     }
 
-    /// <summary>J13 with a two-channel adapter, opened by 连接设备 in 配置模式.</summary>
+    /// <summary>参数配置 with a two-channel adapter, opened by 连接设备 in 配置模式.</summary>
     public class ParameterSetTwoChannelTests : ParameterSetFixture
     {
         public ParameterSetTwoChannelTests() : base("--channels 2") { }
