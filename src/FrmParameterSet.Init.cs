@@ -239,9 +239,9 @@ namespace CanConfigSoftware.SunnyUI
         {
             // Receive interval is 10000 / baud × 2, rounded up to a whole number. For example,
             // "9600" gives 2.083…, which is shown as 3, and "10000" gives exactly 2.
-            double changdu = 10000 / Convert.ToDouble(uicbTMBaudRate.Text) * 2;
+            double recInterval = 10000 / Convert.ToDouble(uicbTMBaudRate.Text) * 2;
             // Formatted with '.' whatever the culture, so the split finds the fraction.
-            string[] str = changdu.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
+            string[] str = recInterval.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
             if (str.Length > 1 && Convert.ToDouble(str[1]) > 0)
             {
                 uitxtTMRecInterval.Text = (Convert.ToInt32(str[0]) + 1).ToString();

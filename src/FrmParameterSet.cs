@@ -221,13 +221,13 @@ namespace CanConfigSoftware.SunnyUI
 
                     // The reply has the form "+USART_PARAM:baud,...". Only the first field is used
                     // in the simple view.
-                    string _btl = result.Trim().Replace("+USART_PARAM:", "").Split(',')[0];
+                    string _usartBaudRate = result.Trim().Replace("+USART_PARAM:", "").Split(',')[0];
 
                     // The match is by exact string, and the list order defines the combo indices.
                     // A baud rate not in newBaudRateList leaves the current selection unchanged.
                     foreach (var item in this.newBaudRateList)
                     {
-                        if (item.Equals(_btl)) { this.uicbTMBaudRate.SelectedIndex = Array.IndexOf(this.newBaudRateList, item); break; }
+                        if (item.Equals(_usartBaudRate)) { this.uicbTMBaudRate.SelectedIndex = Array.IndexOf(this.newBaudRateList, item); break; }
                     }
 
 
@@ -297,14 +297,14 @@ namespace CanConfigSoftware.SunnyUI
                         return;
                     }
                     string[] _valus = result.Trim().Split(':')[1].Split(',');
-                    string _btl, _dataBit, _stopBit, _parityBit;
-                    _btl = _valus[0];
+                    string _usartBaudRate, _dataBit, _stopBit, _parityBit;
+                    _usartBaudRate = _valus[0];
                     _dataBit = _valus[1];
                     _stopBit = _valus[2];
                     _parityBit = _valus[3];
                     foreach (var item in this.newBaudRateList)
                     {
-                        if (item.Equals(_btl)) { this.uiCbPMBaudRate.SelectedIndex = Array.IndexOf(this.newBaudRateList, item); break; }
+                        if (item.Equals(_usartBaudRate)) { this.uiCbPMBaudRate.SelectedIndex = Array.IndexOf(this.newBaudRateList, item); break; }
                     }
 
                     // Data-bit and parity values are used directly as indices, so the item order

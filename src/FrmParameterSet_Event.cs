@@ -265,8 +265,8 @@ namespace CanConfigSoftware.SunnyUI
                         }
 
                         //【九】 写入模式5
-                        string szZhenGeShu = uitxtMode5.Text.Trim();
-                        buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes("AT+MODE5=" + szZhenGeShu + "\r\n");
+                        string szMode5 = uitxtMode5.Text.Trim();
+                        buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes("AT+MODE5=" + szMode5 + "\r\n");
                         receiveData = FrmMain.spd.AutoSendCmd(buf);
                         if (!CheckedWriteRData(receiveData))
                         {
@@ -601,7 +601,7 @@ namespace CanConfigSoftware.SunnyUI
             try
             {
                 SaveFileDialog sfd = new SaveFileDialog();
-                string FullFilePSth = string.Empty;
+                string FullFilePath = string.Empty;
                 sfd.Title = Languages.GetGlobalText("请选择保存文件路径");
                 sfd.Filter = Languages.GetGlobalText("文本文件") + "(*.txt)|*.txt";
                 sfd.FileName = FilePath;
@@ -609,8 +609,8 @@ namespace CanConfigSoftware.SunnyUI
                 sfd.RestoreDirectory = true;//保存对话框是否记忆上次打开的目录 
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    FullFilePSth = sfd.FileName.ToString();
-                    var fs = new FileStream(FullFilePSth, FileMode.Create);
+                    FullFilePath = sfd.FileName;
+                    var fs = new FileStream(FullFilePath, FileMode.Create);
                     StreamWriter m_streamWriter = new StreamWriter(fs);
                     // This trims only the final trailing comma. When channel 2 is present, that
                     // comma is the end of the channel-2 part.
