@@ -32,19 +32,19 @@ namespace CanConfigSoftware.SunnyUI
             try
             {
                 //方便调试可以不放到特定目录下，目录随便指定，读写文件的路径保持一致就可以了
-                string strLanguage = @"C:\Users\newCANConfigSoft\PMSendData.txt";
-                if (!System.IO.File.Exists(strLanguage)) return;
+                string filePath = @"C:\Users\newCANConfigSoft\PMSendData.txt";
+                if (!System.IO.File.Exists(filePath)) return;
                 // FileShare.ReadWrite lets the open succeed even while another handle has the file
                 // open for writing.
-                System.IO.FileStream fileStream = new System.IO.FileStream(strLanguage, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
+                System.IO.FileStream fileStream = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr = new System.IO.StreamReader(fileStream, Encoding.UTF8);
-                string strBuilder = sr.ReadToEnd().Trim();
+                string str = sr.ReadToEnd().Trim();
                 // Closed at once, so a malformed line below leaves no file handle open.
                 sr.Close();
                 // Trim has already removed the trailing line break, so no empty last entry is
                 // produced. Only "\r\n" separates lines, so a file with bare "\n" breaks reads as
                 // one line.
-                string[] sAllSendData = strBuilder.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                string[] sAllSendData = str.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 // "True" is what bool.ToString() gives. The match is case-sensitive, and any other
                 // text unchecks the box.
                 uiPMckHEX.Checked = sAllSendData[0].Equals("True") ? true : false;

@@ -59,8 +59,8 @@ namespace CanConfigSoftware.SunnyUI
             FrmMain.spd.isManual = true;
             FrmMain.spd.StopDataRecThread();
 
-            FrmParameterSet frmOnLevel = new FrmParameterSet();
-            frmOnLevel.ShowDialog();
+            FrmParameterSet frmParameterSet = new FrmParameterSet();
+            frmParameterSet.ShowDialog();
 
             FrmMain.spd.StartDataRecThread();
         }

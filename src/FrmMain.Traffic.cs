@@ -552,11 +552,11 @@ namespace CanConfigSoftware.SunnyUI
             // same frame type. The second needs an ID in range with the localized "all frames"
             // type. The third needs an empty cShowId and the same frame type. All three also
             // require cType to be true.
-            List<RecFilterDisplay> recFltList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID &&  s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
-            List<RecFilterDisplay> recNameList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID && s.cEFrame.Equals(Languages.GetGlobalText("所有帧")) && s.cType == true).ToList();
-            List<RecFilterDisplay> recSourceList = DelegateMethod.recFilterDisplayList.Where(s => string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
+            List<RecFilterDisplay> sameTypeList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID &&  s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
+            List<RecFilterDisplay> allFramesList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID && s.cEFrame.Equals(Languages.GetGlobalText("所有帧")) && s.cType == true).ToList();
+            List<RecFilterDisplay> anyIdList = DelegateMethod.recFilterDisplayList.Where(s => string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
 
-            return recFltList.Count > 0 || recNameList.Count > 0|| recSourceList.Count>0;
+            return sameTypeList.Count > 0 || allFramesList.Count > 0|| anyIdList.Count>0;
         }
         #endregion
 
@@ -694,19 +694,19 @@ namespace CanConfigSoftware.SunnyUI
                     outchar += s;
                 }
                 char[] charArray = outchar.ToCharArray();
-                string bb = "";
+                string result = "";
 
                 for (int i = 0; i < charArray.Length / 2; i++)
                 {
-                    string cc = charArray[2 * i].ToString() + charArray[2 * i + 1].ToString();
-                    uint abc = uint.Parse(cc, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    string hexPair = charArray[2 * i].ToString() + charArray[2 * i + 1].ToString();
+                    uint code = uint.Parse(hexPair, System.Globalization.NumberStyles.AllowHexSpecifier);
                     // The char code is taken directly from the byte value, not decoded as GB2312,
                     // so multibyte text shows as separate characters.
-                    char x = (char)abc;
-                    bb = bb + x;
+                    char x = (char)code;
+                    result = result + x;
                 }
 
-                return bb;
+                return result;
             }
             catch (Exception ex)
             {

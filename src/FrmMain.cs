@@ -112,15 +112,15 @@ namespace CanConfigSoftware.SunnyUI
 
                     // GetClipboardContent returns the selection in several formats at once, such
                     // as HTML, CSV and text. Only its Unicode text is read from it.
-                    DataObject dataQQ = curDgv.GetClipboardContent();
+                    DataObject gridData = curDgv.GetClipboardContent();
 
                     DataObject dataTemp = new DataObject();
 
-                    string sss = dataQQ.GetText(TextDataFormat.UnicodeText);
+                    string text = gridData.GetText(TextDataFormat.UnicodeText);
 
                     // The new DataObject holds only the Text format, so pasting gives the plain
                     // text and none of the grid's other formats.
-                    dataTemp.SetText(sss, TextDataFormat.Text);
+                    dataTemp.SetText(text, TextDataFormat.Text);
 
                     Clipboard.SetDataObject(dataTemp);
 
