@@ -504,7 +504,7 @@ namespace CanConfigSoftware.SunnyUI
             // This sets the receive interval to the ceiling of 20000 / baud. For 9600, 20000 /
             // 9600 = 2.083, so it splits into "2" and "083" and rounds up to 3. For 115200 the
             // result is 0.17, which rounds up to 1.
-            double fValue = (((10000.0 / Convert.ToDouble(uiCbPMBaudRate.Text)) * 2));
+            double fValue = 10000.0 / Convert.ToDouble(uiCbPMBaudRate.Text) * 2;
             string[] bValue = fValue.ToString(System.Globalization.CultureInfo.InvariantCulture).Split(new char[] { '.' });
             if (Convert.ToDouble(bValue[1]) > 0)
             {
@@ -512,7 +512,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             else
             {
-                uitxtPMRecInterval.Text = (Convert.ToInt32(bValue[0])).ToString();
+                uitxtPMRecInterval.Text = Convert.ToInt32(bValue[0]).ToString();
             }
         }
 
@@ -538,7 +538,7 @@ namespace CanConfigSoftware.SunnyUI
                 content.Append(uitxtTMSendInterval.Text.Trim() + ",");
                 content.Append(uitxtTMBaudRate.Text.Trim() + ",");
                 content.Append(string.Format("{0},", uiCbFrameType.SelectedIndex));
-                content.Append((uiTxtFrameID.Text.Trim() ?? ""));
+                content.Append(uiTxtFrameID.Text.Trim());
                 FilePath = string.Format("精简模式参数_{0:yyyyMMddHHmmss}.txt", DateTime.Now);
             }
             else
@@ -617,7 +617,6 @@ namespace CanConfigSoftware.SunnyUI
                     m_streamWriter.WriteLine(content.ToString().TrimEnd(new char[] { ',' }));
                     m_streamWriter.Flush();
                     m_streamWriter.Close();
-                    fs.Close();
                     fs.Close();
                     ShowSuccessTip(FilePath + Languages.GetGlobalText("导出成功！"), 1000, true);
                 }

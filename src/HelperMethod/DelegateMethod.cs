@@ -175,7 +175,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                     str = Languages.GetGlobalText("无校验");
                     break;
                 case Parity.Odd:
-                    str = Languages.GetGlobalText("奇校验"); ;
+                    str = Languages.GetGlobalText("奇校验");
                     break;
                 case Parity.Even:
                     str = Languages.GetGlobalText("偶校验");

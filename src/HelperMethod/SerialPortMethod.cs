@@ -127,7 +127,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
 
             while (true)
             {
-                double sleepMs;
+                int sleepMs;
                 try
                 {
                     // Integer division, roughly the time of five 10-bit characters: 9600 baud gives 5
@@ -137,7 +137,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                     // 等到有数据来
                     while (sPort.BytesToRead == 0)
                     {
-                        Thread.Sleep((int)sleepMs);
+                        Thread.Sleep(sleepMs);
                     }
                 }
                 catch (Exception e)
@@ -353,7 +353,6 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                 int timeOut = 0;
 
                 DateTime timeNow = DateTime.Now;
-                TimeSpan span;
 
                 // 等到有数据来
                 int sleepMs = 50000 / sPort.BaudRate;
@@ -361,7 +360,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                 {
                     // Busy-waits up to sleepMs * 10 + 20 ms for the first byte: 70 ms at 9600
                     // baud, 20 ms at 115200 baud.
-                    while (sPort.BytesToRead == 0 && (span = DateTime.Now - timeNow).TotalMilliseconds < sleepMs * 10 + 20)        // 超过等待时间仍无数据则结束等待
+                    while (sPort.BytesToRead == 0 && (DateTime.Now - timeNow).TotalMilliseconds < sleepMs * 10 + 20)        // 超过等待时间仍无数据则结束等待
                     {
                     }
                 }
@@ -372,7 +371,6 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
 
                 // 比较数据是否接收完毕，2 循环全部符合即为完毕
                 timeOut = 0;
-                timeNow = DateTime.Now;
                 do
                 {
                     preCount = curCount;
@@ -386,7 +384,6 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                     {
                         timeOut = 0;
                     }
-                    span = DateTime.Now - timeNow;
                 } while (timeOut < 2);
 
                 // 搜索到数据后再读取以保障完整性
