@@ -47,13 +47,13 @@ namespace CanConfigSoftware.SunnyUI
                 string[] sAllSendData = str.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 // "True" is what bool.ToString() gives. The match is case-sensitive, and any other
                 // text unchecks the box.
-                uiPMckHEX.Checked = sAllSendData[0].Equals("True") ? true : false;
+                uiPMckHEX.Checked = sAllSendData[0].Equals("True");
                 for (int i = 1; i < sAllSendData.Length; i++)
                 {
                     string[] sData = sAllSendData[i].Trim().Split(",");
                     // The row lists must already be filled by the Add* methods before this runs.
                     // Otherwise the index is out of range.
-                    uiPMCheckList[i - 1].Checked = sData[0].Equals("True") ? true : false;
+                    uiPMCheckList[i - 1].Checked = sData[0].Equals("True");
                     // The stored index must be within the items the combo box already holds. So
                     // the boxes must be populated, as InitPMComboBox does, before this method is
                     // called.

@@ -55,7 +55,7 @@ namespace CanConfigSoftware.SunnyUI
                 int sendTimes = string.IsNullOrEmpty(uiTMtxtSendTimes.Text.Trim()) ? 1 : Convert.ToInt32(uiTMtxtSendTimes.Text.Trim());
                 // This snapshots the checked boxes on the UI thread. Ticking or unticking a box
                 // after Send is clicked has no effect on the run already started.
-                List<UICheckBox> ckList = uiTMCheckList.Where(x => x.Checked == true).ToList();
+                List<UICheckBox> ckList = uiTMCheckList.Where(x => x.Checked).ToList();
                 switch (sendMode)
                 {
                     //单次发送
@@ -471,7 +471,7 @@ namespace CanConfigSoftware.SunnyUI
                 // Cancelling returns without writing, and the built workbook is discarded.
                 if (SaveFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
-                file_name = SaveFileDialog1.FileName.ToString();
+                file_name = SaveFileDialog1.FileName;
                 //生成excel文件
                 // FileMode.Create truncates an existing file. The dialog has already asked before
                 // overwriting. The stream is closed also when the write fails.
@@ -635,7 +635,7 @@ namespace CanConfigSoftware.SunnyUI
                 SaveFileDialog1.RestoreDirectory = true;   //保存对话框是否记忆上次打开的目录         
                 if (SaveFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
-                file_name = SaveFileDialog1.FileName.ToString();
+                file_name = SaveFileDialog1.FileName;
                 //生成excel文件
                 using (FileStream file = new FileStream(file_name, FileMode.Create))
                 {

@@ -334,11 +334,11 @@ namespace CanConfigSoftware.SunnyUI
 
             // Tab 0 shows the transparent table and every other tab shows the protocol table. Both
             // new-line boxes are enabled only on tab 0.
-            uiTM.Visible = (this.uiTabControl1.SelectedIndex == 0) ? true : false;
-            uiPM.Visible = (this.uiTabControl1.SelectedIndex == 0) ? false : true;
+            uiTM.Visible = this.uiTabControl1.SelectedIndex == 0;
+            uiPM.Visible = this.uiTabControl1.SelectedIndex != 0;
 
-            this.uiTMckSendNewLien.Enabled= (this.uiTabControl1.SelectedIndex == 0) ? true : false;
-            this.uiPMckSendNewLien.Enabled = (this.uiTabControl1.SelectedIndex == 0) ? true : false;
+            this.uiTMckSendNewLien.Enabled = this.uiTabControl1.SelectedIndex == 0;
+            this.uiPMckSendNewLien.Enabled = this.uiTabControl1.SelectedIndex == 0;
             // Switching tabs resets the read positions and drops both cached lists.
             readpmIndex = 0;
             curPmIndex = 0;
@@ -552,9 +552,9 @@ namespace CanConfigSoftware.SunnyUI
             // same frame type. The second needs an ID in range with the localized "all frames"
             // type. The third needs an empty cShowId and the same frame type. All three also
             // require cType to be true.
-            List<RecFilterDisplay> sameTypeList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID &&  s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
-            List<RecFilterDisplay> allFramesList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID && s.cEFrame.Equals(Languages.GetGlobalText("所有帧")) && s.cType == true).ToList();
-            List<RecFilterDisplay> anyIdList = DelegateMethod.recFilterDisplayList.Where(s => string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType == true).ToList();
+            List<RecFilterDisplay> sameTypeList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID &&  s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType).ToList();
+            List<RecFilterDisplay> allFramesList = DelegateMethod.recFilterDisplayList.Where(s => s.cMinId <= intFrameID && s.cMaxId >= intFrameID && s.cEFrame.Equals(Languages.GetGlobalText("所有帧")) && s.cType).ToList();
+            List<RecFilterDisplay> anyIdList = DelegateMethod.recFilterDisplayList.Where(s => string.IsNullOrEmpty(s.cShowId) && s.cEFrame.Trim().Equals(pEFrameFlag) && s.cType).ToList();
 
             return sameTypeList.Count > 0 || allFramesList.Count > 0|| anyIdList.Count>0;
         }
@@ -771,7 +771,7 @@ namespace CanConfigSoftware.SunnyUI
         {
             // Code 8 is Backspace and is always allowed. Otherwise only hex digits and the space
             // separator pass.
-            if (!((int)e.KeyChar == 8))
+            if (e.KeyChar != '\b')
             {
                 e.Handled = !"0123456789abcdefABCDEF ".Contains(e.KeyChar.ToString().ToLower());
 
@@ -784,7 +784,7 @@ namespace CanConfigSoftware.SunnyUI
         #region 限制字符编写
         private void uiPMtxt01_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar != 8)
+            if (e.KeyChar != '\b')
             {
                 // The data box accepts any key in text mode and is limited to hex only when HEX is
                 // checked.
@@ -929,7 +929,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         if (i < data.Length)
                         {
-                            sendBytes[sendbyteindex++] = Convert.ToByte(data[i]);
+                            sendBytes[sendbyteindex++] = data[i];
 
                         }
                         else//不足填充
@@ -1032,7 +1032,7 @@ namespace CanConfigSoftware.SunnyUI
         #region 限制字符编写
         private void uiTMtxt01_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar != 8)
+            if (e.KeyChar != '\b')
             {
                 if (uiTMckHEX.Checked)
                 {

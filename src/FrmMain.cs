@@ -249,7 +249,7 @@ namespace CanConfigSoftware.SunnyUI
                 string[] strs = str.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 // The match is exact and case-sensitive. Any text other than "True" unchecks the
                 // box.
-                uiTMckHEX.Checked = strs[0].Equals("True") ? true : false;
+                uiTMckHEX.Checked = strs[0].Equals("True");
                 // Each line i fills list index i-1. If there are more lines than list entries, or
                 // a line has no comma, an exception is thrown. Rows already applied keep their new
                 // values, and the remaining lines are skipped.
@@ -258,7 +258,7 @@ namespace CanConfigSoftware.SunnyUI
                     // Trim removes spaces only at the ends of the whole line, not around the
                     // comma.
                     var strsItem = strs[i].Trim().Split(",");
-                    uiTMCheckList[i - 1].Checked = strsItem[0].Equals("True") ? true : false;
+                    uiTMCheckList[i - 1].Checked = strsItem[0].Equals("True");
                     uiTMTextBoxList[i - 1].Text = strsItem[1];
                 }
                 sr.Close();

@@ -258,7 +258,7 @@ namespace CanConfigSoftware.SunnyUI
         private void uiTxtFrameID_KeyPress(object sender, KeyPressEventArgs e)
         {
             //退格键
-            if (e.KeyChar == (char)8)
+            if (e.KeyChar == '\b')
             {
                 return;
             }
