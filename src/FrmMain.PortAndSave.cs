@@ -194,8 +194,8 @@ namespace CanConfigSoftware.SunnyUI
                     // e.g. "True,01 02 03". A comma inside the text adds a field.
                     sw.WriteLine(uiTMckHEX.Checked.ToString());
                     string DataInfo = string.Empty;
-                    // Needs at least 20 entries in both uiTMCheckList and uiTMTextBoxList.
-                    for (int i = 0; i < 20; i++)
+                    // uiTMTextBoxList needs as many entries as uiTMCheckList.
+                    for (int i = 0; i < uiTMCheckList.Count; i++)
                     {
                         DataInfo = string.Format("{0},{1}", uiTMCheckList[i].Checked, uiTMTextBoxList[i].Text.Trim());
                         sw.WriteLine(DataInfo);
@@ -228,7 +228,7 @@ namespace CanConfigSoftware.SunnyUI
                 {
                     sw.WriteLine(uiPMckHEX.Checked.ToString());
                     string DataInfo = string.Empty;
-                    for (int i = 0; i < 20; i++)
+                    for (int i = 0; i < uiPMCheckList.Count; i++)
                     {
                         // Five fields per line: checked, EFrame index, RFrame index, frame ID,
                         // data, e.g. "True,0,1,123,11 22". SelectedIndex is -1 when nothing is

@@ -431,7 +431,7 @@ namespace CanConfigSoftware.SunnyUI
                                     // The indexes are ushort, so the tail can wrap below the head.
                                     // 65536 - head + tail is the wrapped byte count, and fewer
                                     // than 17 bytes cannot hold a frame.
-                                    if (65536 - curTempDataLen + curRecLen < tempRecFrameData.Length) //队列中数据量小于定义长度
+                                    if (tempRecData.Length - curTempDataLen + curRecLen < tempRecFrameData.Length) //队列中数据量小于定义长度
                                         break;
                                 }
                                 else if (curRecLen == curTempDataLen)// 尾与头重合
