@@ -67,7 +67,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             catch (Exception ex)
             {
-                System.Diagnostics.Debug.Print("异常位置：FrmMain--> GetLanguage，错误信息：{0}", ex.Message);
+                System.Diagnostics.Debug.Print("异常位置：FrmMain--> ReadPMSendData，错误信息：{0}", ex.Message);
             }
         }
         #endregion

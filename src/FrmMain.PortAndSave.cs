@@ -207,7 +207,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             catch (Exception ex)
             {
-                System.Diagnostics.Debug.Print("异常位置：FrmRegister--> WriteRegisterCode，错误信息：{0}", ex.Message);
+                System.Diagnostics.Debug.Print("异常位置：FrmMain--> SaveTMSendData，错误信息：{0}", ex.Message);
             }
         }
 
@@ -243,7 +243,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             catch (Exception ex)
             {
-                System.Diagnostics.Debug.Print("异常位置：FrmRegister--> WriteRegisterCode，错误信息：{0}", ex.Message);
+                System.Diagnostics.Debug.Print("异常位置：FrmMain--> SavePMSendData，错误信息：{0}", ex.Message);
             }
         }
 

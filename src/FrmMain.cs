@@ -133,7 +133,7 @@ namespace CanConfigSoftware.SunnyUI
 
                 // Failures, such as the clipboard being held by another process, only reach debug
                 // output. The user gets no message.
-                Debug.Print("异常位置：FrmMain ---- >> CopyItem_Click，异常信息：" + x.Message);
+                Debug.Print("异常位置：FrmMain ---- >> Item_Click，异常信息：" + x.Message);
 
             }
         }
@@ -268,7 +268,7 @@ namespace CanConfigSoftware.SunnyUI
             {
                 // A missing or malformed line only produces debug output. The form still opens
                 // with whatever was applied up to that point.
-                Debug.Print("异常位置：FrmMain" + "--> GetLanguage" + "，错误信息：{0}", x.Message);
+                Debug.Print("异常位置：FrmMain" + "--> ReadTMSendData" + "，错误信息：{0}", x.Message);
             }
         }
         #endregion

@@ -189,7 +189,7 @@ namespace CanConfigSoftware.SunnyUI
             {
                 // Debug.Print is compiled only in debug builds, so in release builds the exception
                 // is silently dropped.
-                Debug.Print("异常位置：FrmParameterConfig ----->> uiCbChannel_SelectedIndexChanged，异常信息：" + ex.Message);
+                Debug.Print("异常位置：FrmParameterSet ----->> uiCbChannel_SelectedIndexChanged，异常信息：" + ex.Message);
             }
         }
 
@@ -283,7 +283,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             catch (Exception ex)
             {
-                Debug.Print("异常位置：FrmParameterConfig --->>> uiCbChannel_SelectedIndexChanged，异常信息：" + ex.Message);
+                Debug.Print("异常位置：FrmParameterSet --->>> ReadChData，异常信息：" + ex.Message);
                 // A reply that cannot be read fails the read, and the adapter goes back to data mode.
                 ShowTips("数据读取失败！");
                 FrmMain.spd.AutoSendCmd(Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n"));

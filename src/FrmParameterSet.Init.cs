@@ -408,7 +408,7 @@ namespace CanConfigSoftware.SunnyUI
                     DelegateMethod.ShowTipsInfo(FrmMain.spd.sPort.PortName + " " + Languages.GetGlobalText("已断开") + "," +
                         FrmMain.spd.sPort.BaudRate + "," + FrmMain.spd.sPort.DataBits + "," + DelegateMethod.GetStrStopBits(FrmMain.spd.sPort.StopBits) + "," + DelegateMethod.GetStrParityBit(FrmMain.spd.sPort.Parity));
 
-                    Debug.Print("异常位置FrmParameterConfig ---->> uiBtnDefault_Click，异常信息" + ex.Message);
+                    Debug.Print("异常位置FrmParameterSet ---->> uiBtnDefault_Click，异常信息" + ex.Message);
                 }
             }
             else

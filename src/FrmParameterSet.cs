@@ -549,7 +549,7 @@ namespace CanConfigSoftware.SunnyUI
             catch (Exception ex)
             {
                 //读取超时返回，说明读取参数失败！
-                Debug.Print("异常位置：FrmParameterConfig --->>> ReadParamInfo，异常信息：" + ex.Message);
+                Debug.Print("异常位置：FrmParameterSet --->>> ReadParamInfo，异常信息：" + ex.Message);
                 ShowTips("数据读取失败！");
                 FrmMain.spd.AutoSendCmd(Encoding.GetEncoding("GB2312").GetBytes("ATO\r\n"));
             }

@@ -172,7 +172,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         // A failed conversion fails the write. Control then falls through to the
                         // "+++" and ATO sequence below.
-                        Debug.Print("异常位置FrmParameterConfig ---->> uiBtnWrite_Click。精简模式,异常信息" + ex.Message);
+                        Debug.Print("异常位置FrmParameterSet ---->> uiBtnWrite_Click。精简模式,异常信息" + ex.Message);
                         isWriteOk = false;
                     }
                 }
@@ -392,7 +392,7 @@ namespace CanConfigSoftware.SunnyUI
                     {
                         // As in thin mode, an exception fails the write, and the exit sequence
                         // below still runs.
-                        Debug.Print("异常位置FrmParameterConfig ---->> uiBtnWrite_Click。专业模式,异常信息" + ex.Message);
+                        Debug.Print("异常位置FrmParameterSet ---->> uiBtnWrite_Click。专业模式,异常信息" + ex.Message);
                         isWriteOk = false;
                     }
                 }
@@ -623,7 +623,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             catch (Exception ex)
             {
-                Debug.Print("异常位置FrmParameterConfig --> uiBtnExport_Click，错误信息{0}", ex.Message);
+                Debug.Print("异常位置FrmParameterSet --> uiBtnExport_Click，错误信息{0}", ex.Message);
             }
         }
 
@@ -759,7 +759,7 @@ namespace CanConfigSoftware.SunnyUI
             }
             catch (Exception ex)
             {
-                Debug.Print("异常位置FrmParameterConfig --> uiBtnExport_Click，错误信息{0}", ex.Message);
+                Debug.Print("异常位置FrmParameterSet --> uiBtnImport_Click，错误信息{0}", ex.Message);
             }
         }
 

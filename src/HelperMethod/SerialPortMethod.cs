@@ -157,7 +157,7 @@ namespace CanConfigSoftware.SunnyUI.HelperMethod
                     // The flag is reset after any exception, so a manual close must set isManual
                     // each time before closing.
                     isManual = false;
-                    Debug.Print("异常位置：FrmMain --- >> DataReceiveThread，异常信息：{0}", e.Message);
+                    Debug.Print("异常位置：SerialPortMethod --- >> DataReceiveThread，异常信息：{0}", e.Message);
                     Thread.Sleep(1);
                     continue;
                 }
