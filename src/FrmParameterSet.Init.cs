@@ -54,19 +54,19 @@ namespace CanConfigSoftware.SunnyUI
             // Cells of these columns hold the item texts, since Mono's combo-box cell neither shows
             // a ValueMember's text nor keeps the value when edited. FilterText and FilterCode turn
             // a device code (the item's index) into the text and back. Both grids share the lists.
-            string[] IDTypeComoList = { Languages.GetGlobalText("屏蔽位模式"), Languages.GetGlobalText("列表模式") };
-            (uiDgvFilter1.Columns[2] as DataGridViewComboBoxColumn).Items.AddRange(IDTypeComoList);
-            (uiDgvFilter2.Columns[2] as DataGridViewComboBoxColumn).Items.AddRange(IDTypeComoList);
+            string[] IDTypeComboList = { Languages.GetGlobalText("屏蔽位模式"), Languages.GetGlobalText("列表模式") };
+            (uiDgvFilter1.Columns[2] as DataGridViewComboBoxColumn).Items.AddRange(IDTypeComboList);
+            (uiDgvFilter2.Columns[2] as DataGridViewComboBoxColumn).Items.AddRange(IDTypeComboList);
 
             // Values 0–4 follow the item order of uiCbFrameType. Keep both lists in the same
             // order.
-            string[] IDFrameComoList =
+            string[] IDFrameComboList =
             {
                 Languages.GetGlobalText("标准数据帧"), Languages.GetGlobalText("标准远程帧"), Languages.GetGlobalText("扩展数据帧"),
                 Languages.GetGlobalText("扩展远程帧"), Languages.GetGlobalText("所有帧")
             };
-            (uiDgvFilter1.Columns[3] as DataGridViewComboBoxColumn).Items.AddRange(IDFrameComoList);
-            (uiDgvFilter2.Columns[3] as DataGridViewComboBoxColumn).Items.AddRange(IDFrameComoList);
+            (uiDgvFilter1.Columns[3] as DataGridViewComboBoxColumn).Items.AddRange(IDFrameComboList);
+            (uiDgvFilter2.Columns[3] as DataGridViewComboBoxColumn).Items.AddRange(IDFrameComboList);
             #endregion
 
             if (uiCbPMBaudRate.Items.Count > 0)

@@ -174,7 +174,7 @@ namespace CanConfigSoftware.SunnyUI
             EnterConfigMode();
 
             //加载界面语言
-            LoadContorlLanguage();
+            LoadControlLanguage();
         }
         #region 控件方法
 
@@ -573,7 +573,7 @@ namespace CanConfigSoftware.SunnyUI
         /// <summary>
 		/// 加载界面语言
 		/// </summary>
-		private void LoadContorlLanguage()
+		private void LoadControlLanguage()
         {
             // Every lookup key is the Chinese display text itself, so changing a key string
             // changes which translation is found.
