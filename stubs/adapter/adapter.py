@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
-"""Stand-in for the serial-to-CAN adapter, written from this project's callers (src/FrmMain.Traffic.cs,
-src/FrmParameterSet*.cs, src/HelperMethod/SerialPortMethod.cs). It answers on a pseudo-terminal
-made by socat, whose other end is linked at /dev/ttyUSB0 (--link) where the program opens it.
+"""Stand-in for the serial-to-CAN adapter, written from this project's callers
+(src/FrmMain.Traffic.cs, src/FrmParameterSet*.cs, src/HelperMethod/SerialPortMethod.cs). It answers
+on a pseudo-terminal made by socat, whose other end is linked at /dev/ttyUSB0 (--link) where the
+program opens it.
 
   data mode (at start): bytes are looped back as the CAN bus hands them back; "+++" alone
     enters configuration mode; "AT+VER=?\\r\\n" alone is answered.
