@@ -67,7 +67,7 @@ namespace CanConfigSoftware.SunnyUI
                             // Mode 0 sends each checked box sendTimes times in a row before moving
                             // on. For example, boxes 1 and 3 with sendTimes 2 give 1, 1, 3, 3,
                             // which takes about four intervals because every send waits first.
-                            Thread t_sendOnce = new Thread(() =>
+                            Thread sendThread = new Thread(() =>
                             {
                                 for (int i = 0; i < ckList.Count; i++)
                                 {
@@ -179,7 +179,7 @@ namespace CanConfigSoftware.SunnyUI
                                     uiTMbtnStop.Enabled = false;
                                 }));
                             });
-                            t_sendOnce.Start();
+                            sendThread.Start();
                         }));
                         break;
                     // Mode 1 cycles through all checked boxes until Stop is pressed and ignores
@@ -187,7 +187,7 @@ namespace CanConfigSoftware.SunnyUI
                     case 1:
                         this.Invoke(new EventHandler(delegate
                         {
-                            Thread t_sendNTimes = new Thread(() =>
+                            Thread sendThread = new Thread(() =>
                             {
                                 while (isAutoSend)
                                 {
@@ -268,7 +268,7 @@ namespace CanConfigSoftware.SunnyUI
                                     uiTMbtnStop.Enabled = false;
                                 }));
                             });
-                            t_sendNTimes.Start();
+                            sendThread.Start();
                         }));
                         break;
                 }

@@ -279,14 +279,14 @@ namespace CanConfigSoftware.SunnyUI
                         {
                             // The first cell holds a 1-based row number and the command wants a
                             // 0-based filter index. Row "1" is sent as AT+CAN_FILTER0.
-                            int szNumber = Convert.ToInt32(uiDgvFilter1.Rows[i].Cells[0].Value) - 1;
+                            int nNo = Convert.ToInt32(uiDgvFilter1.Rows[i].Cells[0].Value) - 1;
                             string szEnable = Convert.ToBoolean(uiDgvFilter1.Rows[i].Cells[1].Value) ? "1" : "0";
                             string szFrameType = FilterCode(uiDgvFilter1.Rows[i].Cells[2]);
                             string szFrameFormat = FilterCode(uiDgvFilter1.Rows[i].Cells[3]);
                             string szFrameID = Convert.ToUInt32(uiDgvFilter1.Rows[i].Cells[4].Value.ToString().Replace(" ", ""), 16).ToString();
                             string szMask = Convert.ToUInt32(uiDgvFilter1.Rows[i].Cells[5].Value.ToString().Replace(" ", ""), 16).ToString();
 
-                            buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes(string.Format("AT+CAN_FILTER{0}={1},{2},{3},{4},{5}\r\n", szNumber, szEnable, szFrameType, szFrameFormat, szFrameID, szMask));
+                            buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes(string.Format("AT+CAN_FILTER{0}={1},{2},{3},{4},{5}\r\n", nNo, szEnable, szFrameType, szFrameFormat, szFrameID, szMask));
                             receiveData = FrmMain.spd.AutoSendCmd(buf);
                             if (!CheckedWriteRData(receiveData))
                             {
@@ -326,14 +326,14 @@ namespace CanConfigSoftware.SunnyUI
                             //【七】 写入2CAN过滤器设置
                             for (int i = 0; i < uiDgvFilter2.Rows.Count; i++)
                             {
-                                int szNumber = Convert.ToInt32(uiDgvFilter2.Rows[i].Cells[0].Value) - 1;
+                                int nNo = Convert.ToInt32(uiDgvFilter2.Rows[i].Cells[0].Value) - 1;
                                 string szEnable = Convert.ToBoolean(uiDgvFilter2.Rows[i].Cells[1].Value) ? "1" : "0";
                                 string szFrameType = FilterCode(uiDgvFilter2.Rows[i].Cells[2]);
                                 string szFrameFormat = FilterCode(uiDgvFilter2.Rows[i].Cells[3]);
                                 string szFrameID = Convert.ToUInt32(uiDgvFilter2.Rows[i].Cells[4].Value.ToString().Replace(" ", ""), 16).ToString();
                                 string szMask = Convert.ToUInt32(uiDgvFilter2.Rows[i].Cells[5].Value.ToString().Replace(" ", ""), 16).ToString();
 
-                                buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes(string.Format("AT+CAN2_FILTER{0}={1},{2},{3},{4},{5}\r\n", szNumber, szEnable, szFrameType, szFrameFormat, szFrameID, szMask));
+                                buf = System.Text.Encoding.GetEncoding("GB2312").GetBytes(string.Format("AT+CAN2_FILTER{0}={1},{2},{3},{4},{5}\r\n", nNo, szEnable, szFrameType, szFrameFormat, szFrameID, szMask));
                                 receiveData = FrmMain.spd.AutoSendCmd(buf);
                                 if (!CheckedWriteRData(receiveData))
                                 {
